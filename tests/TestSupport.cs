@@ -16,7 +16,12 @@ namespace WellNavigator.Tests
     /// </summary>
     public static class TestSupport
     {
-        public const string ConnectionString = "Data Source=localhost;Initial Catalog=WellNavigatorTest;User ID=wellnav;Password=wellnav";
+        /// <summary>
+        /// The test database; WELLNAV_TESTDB names another, so that several checkouts can test at once.
+        /// </summary>
+        public static readonly string Database = Environment.GetEnvironmentVariable("WELLNAV_TESTDB") ?? "WellNavigatorTest";
+
+        public static readonly string ConnectionString = "Data Source=localhost;Initial Catalog=" + Database + ";User ID=wellnav;Password=wellnav";
 
         public static string Folder { get { return AppDomain.CurrentDomain.BaseDirectory; } }
 
@@ -33,7 +38,7 @@ namespace WellNavigator.Tests
             using (MySqlConnection c = new MySqlConnection("Server=localhost;User ID=wellnav;Password=wellnav"))
             {
                 c.Open();
-                new MySqlCommand("DROP DATABASE IF EXISTS WellNavigatorTest", c).ExecuteNonQuery();
+                new MySqlCommand("DROP DATABASE IF EXISTS `" + Database + "`", c).ExecuteNonQuery();
             }
         }
 

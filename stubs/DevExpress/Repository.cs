@@ -115,10 +115,10 @@ namespace DevExpress.XtraEditors.Controls
         internal event EventHandler Changed;
         void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
-        public ButtonPredefines Kind { get { return kind; } set { kind = value; OnChanged(); } }
-        public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
-        public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
-        public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
+        public ButtonPredefines Kind { get { return kind; } set { if (kind != value) { kind = value; OnChanged(); } } }
+        public string Caption { get { return caption; } set { if (caption != (value ?? "")) { caption = value ?? ""; OnChanged(); } } }
+        public bool Enabled { get { return enabled; } set { if (enabled != value) { enabled = value; OnChanged(); } } }
+        public bool Visible { get { return visible; } set { if (visible != value) { visible = value; OnChanged(); } } }
         public int Width { get; set; } = -1;
         public bool IsLeft { get; set; }
         public bool IsDefaultButton { get; set; }

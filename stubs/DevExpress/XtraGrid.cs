@@ -34,6 +34,7 @@ namespace DevExpress.XtraGrid
         IBindingList listEvents;
         BindingSource bindingSource;
         readonly ControlNavigator navigator;
+        bool useNavigator;
         internal int InitCount;
 
         public GridControl()
@@ -87,7 +88,7 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; }
         public ViewRepositoryCollection Views { get { return ViewCollection; } }
         public GridLevelTree LevelTree { get; }
-        public bool UseEmbeddedNavigator { get { return navigator.Visible; } set { navigator.Visible = value; } }
+        public bool UseEmbeddedNavigator { get { return useNavigator; } set { useNavigator = value; navigator.Visible = value; } }
         public ControlNavigator EmbeddedNavigator { get { return navigator; } }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public bool UseDisabledStatePainter { get; set; } = true;
