@@ -80,8 +80,13 @@ namespace Navigator
         /// <summary>
         /// Throws when the page's data may not be saved; see Raise_… .
         /// </summary>
-        protected internal virtual void CheckData()
+        protected virtual void CheckData()
         {
+        }
+
+        internal void CheckItemData()
+        {
+            CheckData();
         }
 
         /// <summary>

@@ -3,6 +3,7 @@
 // (the owner supplies every cell) and never edits itself; cell editing shows a real editor made
 // from a RepositoryItem over the cell, parented to the container.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -87,6 +88,43 @@ namespace DevExpress.XtraEditors.Container
         }
 
         public BaseEdit ActiveEditor { get; private set; }
+
+        readonly Dictionary<string, RepositoryItem> defaultItems = new Dictionary<string, RepositoryItem>();
+
+        /// <summary>The editor item of a cell whose column has none: check box, date or text.</summary>
+        internal RepositoryItem DefaultItem(Type type)
+        {
+            type = type == null ? null : Nullable.GetUnderlyingType(type) ?? type;
+            string key = type == typeof(bool) ? "check" : type == typeof(DateTime) ? "date" : "text";
+            if (!defaultItems.TryGetValue(key, out RepositoryItem item))
+                defaultItems[key] = item = key == "check" ? new RepositoryItemCheckEdit() : key == "date" ? new RepositoryItemDateEdit() : (RepositoryItem)new RepositoryItemTextEdit();
+            return item;
+        }
+
+        /// <summary>
+        /// Raises ValidatingEditor for the editor's value and writes it; an invalid value or a
+        /// failed write raises InvalidValueException and shows the error on the editor.
+        /// </summary>
+        internal bool Post(object sender, BaseEdit editor, BaseContainerValidateEditorEventHandler validating, InvalidValueExceptionEventHandler invalid, Action<object> write)
+        {
+            var ve = new BaseContainerValidateEditorEventArgs(editor.EditValue);
+            validating?.Invoke(sender, ve);
+            Exception error = null;
+            if (ve.Valid)
+            {
+                try { write(ve.Value); editor.ErrorText = ""; return true; }
+                catch (Exception ex) { error = ex; }
+            }
+            var e = new InvalidValueExceptionEventArgs(error != null ? error.InnerException?.Message ?? error.Message : ve.ErrorText.Length > 0 ? ve.ErrorText : "Invalid value", error, ve.Value);
+            invalid?.Invoke(sender, e);
+            switch (e.ExceptionMode)
+            {
+                case ExceptionMode.Ignore: HideEditor(); return true;
+                case ExceptionMode.ThrowException: throw error ?? new InvalidOperationException(e.ErrorText);
+                case ExceptionMode.DisplayError: editor.ErrorText = e.ErrorText; break;
+            }
+            return false;
+        }
 
         /// <summary>Sets the row count; when all rows fit, scrolls back to the first one.</summary>
         internal void SetRowCount(int count)

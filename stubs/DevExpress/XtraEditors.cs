@@ -87,7 +87,7 @@ namespace DevExpress.XtraEditors
             if (e.Cancel) { UpdateDisplay(); return false; }
             OldEditValue = editValue;
             editValue = e.NewValue;
-            if (byUser) IsModified = true;
+            IsModified = true;
             UpdateDisplay();
             OnEditValueChanged();
             properties.RaiseEditValueChanged(this);
@@ -162,7 +162,7 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         internal readonly TextBox box = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None };
-        bool updatingText, userTyping;
+        bool updatingText, userTyping, showingNull;
 
         public TextEdit()
         {
@@ -186,7 +186,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
         public TextBox MaskBox { get { return box; } }
 
-        public override string Text { get { return box.Text; } set { EditValue = value; } }
+        public override string Text { get { return showingNull ? "" : box.Text; } set { EditValue = value; } }
         public int SelectionStart { get { return box.SelectionStart; } set { box.SelectionStart = value; } }
         public int SelectionLength { get { return box.SelectionLength; } set { box.SelectionLength = value; } }
         public string SelectedText { get { return box.SelectedText; } set { box.SelectedText = value; } }
@@ -204,6 +204,7 @@ namespace DevExpress.XtraEditors
             {
                 if (box.Text != text) box.Text = text;
                 box.ForeColor = nullText ? SystemColors.GrayText : ForeColor;
+                showingNull = nullText;
             }
             finally { updatingText = false; }
         }

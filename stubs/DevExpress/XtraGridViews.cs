@@ -203,7 +203,6 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly List<GridColumn> shown = new List<GridColumn>();
         readonly List<CellKind> kinds = new List<CellKind>();
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
-        readonly Dictionary<string, RepositoryItem> defaultItems = new Dictionary<string, RepositoryItem>();
         int rowCount;
         int[] order;
         int focusedRowHandle = GridControl.InvalidRowHandle;
@@ -913,19 +912,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool HasColumnErrors { get { return columnErrors.Count > 0 || RowError.Length > 0; } }
         string RowError = "";
 
-        RepositoryItem DefaultItem(GridColumn c)
-        {
-            Type t = GetColumnType(c);
-            t = Nullable.GetUnderlyingType(t) ?? t;
-            string key = t == typeof(bool) ? "check" : t == typeof(DateTime) ? "date" : "text";
-            if (!defaultItems.TryGetValue(key, out RepositoryItem item))
-            {
-                item = key == "check" ? new RepositoryItemCheckEdit() : key == "date" ? new RepositoryItemDateEdit() : (RepositoryItem)new RepositoryItemTextEdit();
-                defaultItems[key] = item;
-            }
-            return item;
-        }
-
         RepositoryItem ICellSource.GetCellEditItem(int row, int col, out object value)
         {
             value = null;
@@ -935,7 +921,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) return null;
-            RepositoryItem item = GetEditItem(row, c) ?? DefaultItem(c);
+            RepositoryItem item = GetEditItem(row, c) ?? Grid.DefaultItem(GetColumnType(c));
             value = GetRowCellValue(row, c);
             return item;
         }
@@ -943,34 +929,15 @@ namespace DevExpress.XtraGrid.Views.Base
         bool ICellSource.PostCellValue(int row, int col, BaseEdit editor)
         {
             GridColumn c = shown[col];
-            var ve = new BaseContainerValidateEditorEventArgs(editor.EditValue);
-            ValidatingEditor?.Invoke(this, ve);
-            if (!ve.Valid) return ReportInvalid(editor, ve.ErrorText.Length > 0 ? ve.ErrorText : "Invalid value", null, ve.Value);
-            try
+            object value = null;
+            if (!Grid.Post(this, editor, ValidatingEditor, InvalidValueException, v =>
             {
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(row, c, ve.Value));
-                WriteValue(row, c, ve.Value);
-            }
-            catch (Exception ex)
-            {
-                return ReportInvalid(editor, ex.InnerException?.Message ?? ex.Message, ex, ve.Value);
-            }
-            editor.ErrorText = "";
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, c, ve.Value));
+                value = v;
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(row, c, v));
+                WriteValue(row, c, v);
+            })) return false;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, c, value));
             return true;
-        }
-
-        bool ReportInvalid(BaseEdit editor, string text, Exception ex, object value)
-        {
-            var e = new InvalidValueExceptionEventArgs(text, ex, value);
-            InvalidValueException?.Invoke(this, e);
-            switch (e.ExceptionMode)
-            {
-                case ExceptionMode.Ignore: Grid?.HideEditor(); return true;
-                case ExceptionMode.ThrowException: throw ex ?? new InvalidOperationException(e.ErrorText);
-                case ExceptionMode.DisplayError: editor.ErrorText = e.ErrorText; break;
-            }
-            return false;
         }
 
         void ICellSource.OnEditorShown(BaseEdit editor) { ShownEditor?.Invoke(this, EventArgs.Empty); }

@@ -115,7 +115,6 @@ namespace DevExpress.XtraTreeList
         readonly List<TreeListNode> visible = new List<TreeListNode>();
         readonly List<TreeListColumn> shown = new List<TreeListColumn>();
         readonly HashSet<object> collapsedItems = new HashSet<object>();
-        readonly Dictionary<string, RepositoryItem> defaultItems = new Dictionary<string, RepositoryItem>();
         TreeListNode focusedNode;
         TreeListColumn focusedColumn;
         int initCount, suppressRebuild, nextId;
@@ -563,41 +562,22 @@ namespace DevExpress.XtraTreeList
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) return null;
             value = GetNodeValue(visible[row], c);
-            RepositoryItem item = c.ColumnEdit;
-            if (item == null)
-            {
-                Type t = value?.GetType();
-                string key = t == typeof(bool) ? "check" : t == typeof(DateTime) ? "date" : "text";
-                if (!defaultItems.TryGetValue(key, out item))
-                    defaultItems[key] = item = key == "check" ? new RepositoryItemCheckEdit() : key == "date" ? new RepositoryItemDateEdit() : (RepositoryItem)new RepositoryItemTextEdit();
-            }
-            return item;
+            return c.ColumnEdit ?? Grid.DefaultItem(value?.GetType());
         }
 
         bool ICellSource.PostCellValue(int row, int col, BaseEdit editor)
         {
             TreeListNode node = visible[row];
             TreeListColumn c = shown[col];
-            var ve = new BaseContainerValidateEditorEventArgs(editor.EditValue);
-            ValidatingEditor?.Invoke(this, ve);
-            Exception error = null;
-            if (ve.Valid)
+            object value = null;
+            if (!Grid.Post(this, editor, ValidatingEditor, InvalidValueException, v =>
             {
-                try
-                {
-                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(node, c, ve.Value));
-                    SetNodeValue(node, c, ve.Value);
-                    editor.ErrorText = "";
-                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(node, c, ve.Value));
-                    return true;
-                }
-                catch (Exception ex) { error = ex; }
-            }
-            var ie = new InvalidValueExceptionEventArgs(error != null ? error.InnerException?.Message ?? error.Message : ve.ErrorText.Length > 0 ? ve.ErrorText : "Invalid value", error, ve.Value);
-            InvalidValueException?.Invoke(this, ie);
-            if (ie.ExceptionMode == ExceptionMode.Ignore) { Grid.HideEditor(); return true; }
-            editor.ErrorText = ie.ErrorText;
-            return false;
+                value = v;
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(node, c, v));
+                SetNodeValue(node, c, v);
+            })) return false;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(node, c, value));
+            return true;
         }
 
         void ICellSource.OnEditorShown(BaseEdit editor)

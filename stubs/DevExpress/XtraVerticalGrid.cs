@@ -84,7 +84,6 @@ namespace DevExpress.XtraVerticalGrid
         IList list;
         IBindingList listEvents;
         readonly List<BaseRow> shownRows = new List<BaseRow>();
-        readonly Dictionary<string, RepositoryItem> defaultItems = new Dictionary<string, RepositoryItem>();
         int focusedRecord, initCount, recordColumns;
         BaseRow focusedRow;
 
@@ -320,38 +319,17 @@ namespace DevExpress.XtraVerticalGrid
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) return null;
             value = GetCellValue(r, col);
-            RepositoryItem item = r.Properties.RowEdit;
-            if (item == null)
-            {
-                string key = value is bool ? "check" : value is DateTime ? "date" : "text";
-                if (!defaultItems.TryGetValue(key, out item))
-                    defaultItems[key] = item = key == "check" ? new RepositoryItemCheckEdit() : key == "date" ? new RepositoryItemDateEdit() : (RepositoryItem)new RepositoryItemTextEdit();
-            }
-            return item;
+            return r.Properties.RowEdit ?? Grid.DefaultItem(value?.GetType());
         }
 
         bool ICellSource.PostCellValue(int row, int col, BaseEdit editor)
         {
             BaseRow r = shownRows[row];
-            var ve = new BaseContainerValidateEditorEventArgs(editor.EditValue);
-            ValidatingEditor?.Invoke(this, ve);
-            Exception error = null;
-            if (ve.Valid)
+            return Grid.Post(this, editor, ValidatingEditor, InvalidValueException, v =>
             {
-                try
-                {
-                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(r, col, ve.Value));
-                    SetCellValue(r, col, ve.Value);
-                    editor.ErrorText = "";
-                    return true;
-                }
-                catch (Exception ex) { error = ex; }
-            }
-            var ie = new InvalidValueExceptionEventArgs(error != null ? error.InnerException?.Message ?? error.Message : ve.ErrorText.Length > 0 ? ve.ErrorText : "Invalid value", error, ve.Value);
-            InvalidValueException?.Invoke(this, ie);
-            if (ie.ExceptionMode == ExceptionMode.Ignore) { Grid.HideEditor(); return true; }
-            editor.ErrorText = ie.ErrorText;
-            return false;
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(r, col, v));
+                SetCellValue(r, col, v);
+            });
         }
 
         void ICellSource.OnEditorShown(BaseEdit editor) { }

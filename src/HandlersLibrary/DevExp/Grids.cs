@@ -35,6 +35,8 @@ namespace HandlersLibrary.DevExp
             Code = code;
             Settings = settings;
             Descriptor = CustomHandler.FindDescriptor(owner.Owner.DataManager.DataModel, kind, code);
+            if (Attribute != null)
+                Code = Attribute.Code;
         }
 
         public GridColumn Column { get; private set; }
@@ -154,7 +156,7 @@ namespace HandlersLibrary.DevExp
                     column.UnboundType = UnboundColumnType.Object;
             }
             else
-                column.FieldName = code;
+                column.FieldName = h.Code;
             if (kind == "func" || h.Descriptor == null || (h.Attribute != null && h.Attribute.Calculated) || (h.RelationShip != null && h.RelationShip.RoleType != eRoleType.LINK))
             {
                 column.OptionsColumn.AllowEdit = false;

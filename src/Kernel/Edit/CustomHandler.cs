@@ -43,6 +43,9 @@ namespace Kernel.Edit
                     Settings[setting.Key] = setting.Value;
             if (aOwner.DataManager != null)
                 Descriptor = FindDescriptor(aOwner.DataManager.DataModel, Kind, Code);
+            // An attribute's handler goes by the attribute's own code, without the entity's.
+            if (Descriptor is Description.Attribute)
+                Code = Descriptor.Code;
         }
 
         public Component Component { get; private set; }
