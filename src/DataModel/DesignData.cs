@@ -38,19 +38,19 @@ namespace DataModel
         /// Costs entered by hand: turning it on removes the mixing, maintenance, additional costs
         /// and contingency materials of every interval.
         /// </summary>
-        public bool ManualCostEntering
+        public bool ManualCostEntering { get { return this.B("ManualCostEntering"); } set { SetValue("ManualCostEntering", value); } }
+
+        /// <summary>
+        /// Turning manual costs on removes the detailed costs, making a program the working one
+        /// makes the others not; both undo with the change.
+        /// </summary>
+        protected override void OnValueChanged(string code, object oldValue)
         {
-            get { return this.B("ManualCostEntering"); }
-            set
-            {
-                DataManager.ExecuteActionAsGroup(delegate
-                {
-                    if (value && !ManualCostEntering)
-                        ClearDetailedCosts();
-                    SetValue("ManualCostEntering", value);
-                    return null;
-                }, null, "Manual cost entering changed");
-            }
+            if (code == "ManualCostEntering" && ManualCostEntering && !true.Equals(oldValue))
+                ClearDetailedCosts();
+            if (code == "Active" && Active && List != null)
+                foreach (WellDraft other in List.OfType<WellDraft>().Where(d => d != this && d.Active))
+                    other.Active = false;
         }
 
         public void ClearDetailedCosts()
@@ -116,6 +116,39 @@ namespace DataModel
         }
 
         /// <summary>
+        /// The construction on a section's branch (on every section without one): the riser, the
+        /// holes of the first aCount intervals there and the casings of them all but aUncased,
+        /// with the branch's lithology; depths in TVD or MD.
+        /// </summary>
+        internal BaseDesignWC GetWC(DesignWellSection aSection, int aCount, DesignInterval aUncased, bool aTVD)
+        {
+            BaseDesignWC wc = new BaseDesignWC(DataManager);
+            List<KeyValuePair<DesignWellSection, double>> branch = aSection == null ? null : aSection.Branch;
+            Func<double?, double?> depth = md => aTVD ? GetTVD(md) : md;
+            Well well = GetParent("Well") as Well;
+            Rig rig = well == null ? null : well.aRig;
+            if (rig != null && rig.IsFirstSectionRiser)
+                wc.Add(WellConstructionDetailType.Riser, 0, depth(rig.RiserLength ?? rig.WaterDepth), rig.RiserID, rig.RiserID);
+            foreach (DesignInterval i in DesignIntervals.OfType<DesignInterval>().Take(aCount)
+                .Where(i => branch == null || i.DesignWellSection == null || branch.Any(b => b.Key == i.DesignWellSection && (i.TopMD ?? 0) < b.Value)))
+            {
+                wc.Add(WellConstructionDetailType.EmptyHole, depth(i.TopMD), depth(i.BottomMD), null, i.HoleSize == null ? null : i.HoleSize.Diameter);
+                CasingString c = i.CasingString;
+                if (c == null || i == aUncased)
+                    continue;
+                if (c.PipesSections.Count == 0)
+                    wc.Add(WellConstructionDetailType.CasedHole, depth(c.MDTop ?? 0), depth(c.MDShoe), c.ODm, c.ODm);
+                foreach (PipesSection p in c.PipesSections.OfType<PipesSection>())
+                    wc.Add(WellConstructionDetailType.CasedHole, depth(p.Top), depth(p.Bottom > c.MDShoe ? c.MDShoe : p.Bottom), p.ODm, p.IDm);
+            }
+            foreach (KeyValuePair<DesignWellSection, double> b in branch ?? WellSections.OfType<DesignWellSection>()
+                .Where(ws => ws.ParentSection == null).Select(ws => new KeyValuePair<DesignWellSection, double>(ws, double.MaxValue)))
+                foreach (LithologyStratigraphy item in b.Key.LithologyStratigraphyItems.OfType<LithologyStratigraphy>().Where(l => (l.TopMD ?? 0) < b.Value))
+                    wc.GetLithStratItems().Add(item);
+            return wc;
+        }
+
+        /// <summary>
         /// TVD of a depth of the object's program, or of the well's working program; the measured
         /// depth when there is no program.
         /// </summary>
@@ -152,12 +185,31 @@ namespace DataModel
         }
 
         /// <summary>
-        /// The construction of the well down to this section.
+        /// The sections from the top of the well down to this one, each with the depth below
+        /// which it belongs to another branch (where the next one starts).
         /// </summary>
-        public BaseDesignWC GetWC(bool aWithCasing)
+        internal List<KeyValuePair<DesignWellSection, double>> Branch
         {
-            // TODO(issue 8): design construction of the section (hole, casings, lithology).
-            return new BaseDesignWC(DataManager);
+            get
+            {
+                List<KeyValuePair<DesignWellSection, double>> branch = new List<KeyValuePair<DesignWellSection, double>>();
+                double limit = double.MaxValue;
+                for (DesignWellSection s = this; s != null && branch.All(b => b.Key != s); s = s.ParentSection)
+                {
+                    branch.Insert(0, new KeyValuePair<DesignWellSection, double>(s, limit));
+                    limit = s.TopMD ?? 0;
+                }
+                return branch;
+            }
+        }
+
+        /// <summary>
+        /// The construction of the well down to this section: the intervals of its branch drilled
+        /// and cased; depths in TVD or MD.
+        /// </summary>
+        public BaseDesignWC GetWC(bool aTVD)
+        {
+            return WellDraft == null ? new BaseDesignWC(DataManager) : WellDraft.GetWC(this, int.MaxValue, null, aTVD);
         }
     }
 
@@ -192,12 +244,23 @@ namespace DataModel
         public double? BottomTVD { get { return WellDraft.GetTVD(this, BottomMD); } }
 
         /// <summary>
-        /// The rocks of the items, neighbouring items of one rock merged.
+        /// The rocks of the items by MD or TVD, neighbouring items of one rock merged.
         /// </summary>
         public static LSUnion[] GetRockUnion(IList<LithologyStratigraphy> aItems, bool aByTVD)
         {
-            // TODO(issue 8): merge the items by rock.
-            return new LSUnion[0];
+            List<LSUnion> unions = new List<LSUnion>();
+            foreach (LithologyStratigraphy item in aItems)
+            {
+                double? top = aByTVD ? item.TopTVD : item.TopMD, bottom = aByTVD ? item.BottomTVD : item.BottomMD;
+                LSUnion last = unions.LastOrDefault();
+                if (item.Rock == null || !top.HasValue || !bottom.HasValue)
+                    continue;
+                if (last != null && last.Object == item.Rock && Math.Abs(last.Bottom - top.Value) < 1e-6)
+                    last.Bottom = bottom.Value;
+                else
+                    unions.Add(new LSUnion { Object = item.Rock, Top = top.Value, Bottom = bottom.Value });
+            }
+            return unions.ToArray();
         }
 
         protected override DMLink CreateLink(RelationShip relation)
@@ -260,48 +323,84 @@ namespace DataModel
                 CasingString.Delete();
         }
 
-        // TODO(issue 9): volume estimate of the interval.
-        public double? CasingVolume { get { return null; } }
-        public double? OpenHoleVolume { get { return null; } }
-        public double? RiserVolume { get { return null; } }
-        public double? CirculatingVolume { get { return null; } }
+        #region Volume estimate
+
+        public double? Washout { get { return this.D("Washout"); } set { SetValue("Washout", value); } }
+        public double? SurfacePits { get { return this.D("SurfacePits"); } set { SetValue("SurfacePits", value); } }
+        public double? ExcessVolume { get { return this.D("ExcessVolume"); } set { SetValue("ExcessVolume", value); } }
 
         /// <summary>
-        /// The construction before the interval is drilled.
+        /// Riser, cased-hole and open-hole volumes (m3) when the interval is drilled, before its
+        /// casing is run; the open hole enlarged by the washout (% of its volume).
         /// </summary>
-        public BaseDesignWC GetInitWC(bool aWithLithology)
+        private double[] HoleVolumes
         {
-            // TODO(issue 8): design construction before the interval.
-            return new BaseDesignWC(DataManager);
+            get
+            {
+                double riser, cased, openHole;
+                if (!BottomMD.HasValue)
+                    return null;
+                GetFinalWC(false).GetVolumes(BottomMD ?? 0, out riser, out cased, out openHole);
+                return new[] { riser, cased, openHole * (1 + (Washout ?? 0) / 100) };
+            }
+        }
+
+        /// <summary>
+        /// Inside the riser, for a rig whose first section is a riser.
+        /// </summary>
+        public double? RiserVolume { get { return Rig != null && Rig.IsFirstSectionRiser ? HoleVolumes?[0] : null; } }
+
+        /// <summary>
+        /// Inside the casings run before the interval (below the riser).
+        /// </summary>
+        public double? CasingVolume { get { return HoleVolumes?[1]; } }
+
+        /// <summary>
+        /// Of the hole below the last casing down to the interval's bottom, with the washout.
+        /// </summary>
+        public double? OpenHoleVolume { get { return HoleVolumes?[2]; } }
+
+        /// <summary>
+        /// The hole (riser, casing and open hole) and the surface pits.
+        /// </summary>
+        public double? CirculatingVolume { get { return HoleVolumes?.Sum() + (SurfacePits ?? 0); } }
+
+        #endregion
+
+        /// <summary>
+        /// The construction before the interval is drilled; depths in TVD or MD.
+        /// </summary>
+        public BaseDesignWC GetInitWC(bool aTVD)
+        {
+            return WellDraft.GetWC(DesignWellSection, Index, null, aTVD);
         }
 
         /// <summary>
         /// The construction when the interval is drilled, before its casing is run.
         /// </summary>
-        public BaseDesignWC GetFinalWC(bool aWithLithology)
+        public BaseDesignWC GetFinalWC(bool aTVD)
         {
-            // TODO(issue 8): design construction after the interval.
-            return new BaseDesignWC(DataManager);
+            return WellDraft.GetWC(DesignWellSection, Index + 1, this, aTVD);
         }
 
         /// <summary>
         /// The construction with the interval's casing run.
         /// </summary>
-        public BaseDesignWC GetFinalWithCasingWC(bool aWithLithology)
+        public BaseDesignWC GetFinalWithCasingWC(bool aTVD)
         {
-            // TODO(issue 8): design construction with the interval's casing.
-            return new BaseDesignWC(DataManager);
+            return WellDraft.GetWC(DesignWellSection, Index + 1, null, aTVD);
         }
 
         /// <summary>
-        /// A new interval starts at the bottom of the previous one and gets its P10, P50 and P90
-        /// cost options.
+        /// A new interval starts at the bottom of the previous one (the first at the surface), takes
+        /// the rig's surface volume as its surface pits and gets its P10, P50 and P90 cost options.
         /// </summary>
         protected internal override void OnNew()
         {
             DesignInterval previous = Index > 0 ? List[Index - 1] as DesignInterval : null;
-            if (previous != null)
-                TopMD = previous.BottomMD;
+            TopMD = previous == null ? 0 : previous.BottomMD;
+            if (Rig != null)
+                SurfacePits = Rig.SurfaceVolume;
             foreach (CostType type in Enum.GetValues(typeof(CostType)))
                 ((CostOption)CostOptions.New()).CostType = type;
         }

@@ -1,5 +1,7 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using Kernel.Data;
 
 namespace DataModel
@@ -46,7 +48,8 @@ namespace DataModel
     }
 
     /// <summary>
-    /// The construction of a designed well (a section, or before and after an interval).
+    /// The construction of a designed well (a section, or before and after an interval): hole
+    /// sections, riser and casing pipe sections, and the lithology of the well's branch.
     /// </summary>
     public class BaseDesignWC
     {
@@ -68,6 +71,46 @@ namespace DataModel
         public IList<LithologyStratigraphy> GetLithStratItems()
         {
             return lithology;
+        }
+
+        internal void Add(WellConstructionDetailType type, double? top, double? bottom, double? od, double? id)
+        {
+            if (top.HasValue && bottom > top && id > 0)
+                details.Add(WCDetail.Create(DataManager, type, top.Value, bottom.Value, od ?? id.Value, id.Value));
+        }
+
+        /// <summary>
+        /// Volumes (m3) down to a depth: inside the riser, inside the casings below it (the
+        /// innermost string at each depth) and of the open hole below the casings (the narrowest
+        /// hole at each depth).
+        /// </summary>
+        internal void GetVolumes(double aBottom, out double riser, out double cased, out double openHole)
+        {
+            riser = cased = openHole = 0;
+            List<double> depths = details.SelectMany(d => new[] { d.Top, d.Bottom }).Where(d => d < aBottom)
+                .Concat(new[] { 0, aBottom }).Distinct().OrderBy(d => d).ToList();
+            for (int i = 1; i < depths.Count; i++)
+            {
+                double mid = (depths[i - 1] + depths[i]) / 2, length = depths[i] - depths[i - 1];
+                WCDetail d = details.Where(x => x.Top <= mid && x.Bottom >= mid).OrderBy(x => Rank(x)).ThenBy(x => x.IDm).FirstOrDefault();
+                if (d == null)
+                    continue;
+                double volume = Math.PI / 4 * Math.Pow(d.IDm / 1000, 2) * length;
+                if (d.DetailType == (int)WellConstructionDetailType.Riser)
+                    riser += volume;
+                else if (d.DetailType == (int)WellConstructionDetailType.EmptyHole)
+                    openHole += volume;
+                else
+                    cased += volume;
+            }
+        }
+
+        /// <summary>
+        /// The riser comes before the casings (hung at the sea bed below it), the casings before the hole.
+        /// </summary>
+        private static int Rank(WCDetail d)
+        {
+            return d.DetailType == (int)WellConstructionDetailType.Riser ? 0 : d.DetailType == (int)WellConstructionDetailType.EmptyHole ? 2 : 1;
         }
     }
 

@@ -297,6 +297,9 @@ namespace Kernel.Data
 
         internal void Notify(DMObject o, string code)
         {
+            // A transient object (a result being computed) is no change to show.
+            if (o != null && o.ID == 0)
+                return;
             ObjectChanged?.Invoke(o, code);
         }
 
