@@ -1,6 +1,10 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using DatabaseUpdate;
 using Kernel.Data;
 using MySqlConnector;
@@ -55,6 +59,68 @@ namespace WellNavigator.Tests
             UpdateManager.VerifyDataSource(dm, Path.Combine(Folder, "DBUpdates"));
             dm.UnitSystem = dm.GetObject(DataModel.DMConstants.us_Metric) as UnitSystem;
             return dm;
+        }
+
+        /// <summary>
+        /// Connects a data manager (a navigator's) to the test database like Connect does.
+        /// </summary>
+        public static DataManager Connect(DataManager dm, bool fresh)
+        {
+            if (fresh)
+                DropDatabase();
+            dm.DataSource = new DataSource(ConnectionString);
+            dm.DataSource.Connected = true;
+            UpdateManager.VerifyDataSource(dm, Path.Combine(Folder, "DBUpdates"));
+            return dm;
+        }
+
+        /// <summary>
+        /// Answers the program's modal dialogs while a test runs on the UI thread: each one is
+        /// given to answer (which returns false to leave it), else a message box gets the button
+        /// named by DefaultAnswer. The texts of message boxes are kept in Messages.
+        /// </summary>
+        public static System.Windows.Forms.Timer AnswerDialogs(Func<Form, bool> answer)
+        {
+            Messages.Clear();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (answer != null && answer(form))
+                        continue;
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text == null)
+                        continue;
+                    Messages.Add((string)text.GetValue(form));
+                    Button button = Find<Button>(form, b => b.Text.Replace("&", "") == DefaultAnswer);
+                    if (button != null)
+                        button.PerformClick();
+                    else
+                        form.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        public static string DefaultAnswer = "Yes";
+        public static readonly List<string> Messages = new List<string>();
+
+        public static T Find<T>(Control root, Func<T, bool> match) where T : Control
+        {
+            T found = root as T;
+            if (found != null && match(found))
+                return found;
+            foreach (Control child in root.Controls)
+                if ((found = Find(child, match)) != null)
+                    return found;
+            return null;
+        }
+
+        public static Control Find(Control root, string name)
+        {
+            return Find<Control>(root, c => c.Name == name);
         }
 
         /// <summary>

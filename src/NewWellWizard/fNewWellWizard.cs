@@ -17,13 +17,15 @@ namespace NewWellWizard
     public class fNewWellWizard : Form
     {
         /// <summary>
-        /// The links a new well must have, in the order the identification page checks them.
+        /// The links a new well must have to be saved: those the identification page checks, in
+        /// its order, then those the contract page checks.
         /// </summary>
         public static readonly string[] RequiredLinks =
         {
             "Well_WellType", "Well_WellFunction", "Well_WellTrajectoryProfile", "Well_UnitSystem",
             "Well_State", "Well_Concession", "Well_OilField", "Well_Location", "Well_RepresentativeOffice",
-            "Well_Warehouse", "Well_RegionalRepresentative", "Well_TechnicalRepresentative", "Well_FieldRepresentative"
+            "Well_Warehouse", "Well_RegionalRepresentative", "Well_TechnicalRepresentative", "Well_FieldRepresentative",
+            "Well_Contractor", "Well_Operator", "Well_Contract"
         };
 
         private readonly Well well;
