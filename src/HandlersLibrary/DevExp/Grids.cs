@@ -144,7 +144,7 @@ namespace HandlersLibrary.DevExp
         {
             string code;
             string kind = ParseName(column, out code);
-            if (kind == null)
+            if (kind == null || column.Tag is hGridColumn)
                 return;
             hGridColumn h = new hGridColumn(column, this, kind, code, ParseSettings(column.Tag as string));
             column.Tag = h;
@@ -162,13 +162,9 @@ namespace HandlersLibrary.DevExp
                 column.OptionsColumn.AllowEdit = false;
                 column.OptionsColumn.ReadOnly = true;
             }
+            ApplyUnits(h);
             if (h.Attribute != null)
             {
-                string caption = DevExpressUtils.GetCaption(Owner.DataManager, h.Settings, h.Attribute.Name, h.Attribute.Domain);
-                if (caption != null)
-                    column.Caption = caption;
-                if (h.Attribute.Type == eAttributeType.Double && h.Attribute.Domain != null)
-                    DevExpressUtils.FillFormat(column.DisplayFormat, Owner.DataManager, h.Attribute.Domain.ID);
                 if (h.Attribute.Type == eAttributeType.Enum && column.ColumnEdit == null && h.Attribute.Values != null)
                 {
                     RepositoryItemComboBox combo = new RepositoryItemComboBox();
@@ -179,9 +175,6 @@ namespace HandlersLibrary.DevExp
             }
             else if (h.RelationShip != null)
             {
-                string caption = DevExpressUtils.GetCaption(Owner.DataManager, h.Settings, h.RelationShip.Name, null);
-                if (caption != null)
-                    column.Caption = caption;
                 RepositoryItemLookUpEditBase lookUp = column.ColumnEdit as RepositoryItemLookUpEditBase;
                 if (lookUp != null && h.RelationShip.RoleType == eRoleType.LINK)
                 {
@@ -194,6 +187,24 @@ namespace HandlersLibrary.DevExp
             }
             if (column.ColumnEdit != null)
                 DevExpressUtils.WireButtons(this, column.ColumnEdit);
+        }
+
+        /// <summary>
+        /// Sets the column's caption and number format for the unit system.
+        /// </summary>
+        private void ApplyUnits(hGridColumn h)
+        {
+            string caption = h.Descriptor == null ? null : DevExpressUtils.GetCaption(Owner.DataManager, h.Settings, h.Descriptor.Name, h.Attribute == null ? null : h.Attribute.Domain);
+            if (caption != null)
+                h.Column.Caption = caption;
+            if (h.Attribute != null && h.Attribute.Type == eAttributeType.Double && h.Attribute.Domain != null)
+                DevExpressUtils.FillFormat(h.Column.DisplayFormat, Owner.DataManager, h.Attribute.Domain.ID);
+        }
+
+        public override void OnUnitSystemChanged()
+        {
+            foreach (hGridColumn h in columns)
+                ApplyUnits(h);
         }
 
         /// <summary>
@@ -329,13 +340,24 @@ namespace HandlersLibrary.DevExp
                 if (attribute == null)
                     continue;
                 column.FieldName = attribute.Code;
-                column.Caption = DevExpressUtils.GetCaption(Owner.DataManager, new Dictionary<string, string>(), attribute.Name, attribute.Domain);
                 if (attribute.Calculated)
                     column.OptionsColumn.AllowEdit = false;
             }
+            OnUnitSystemChanged();
             Tree.KeyFieldName = "";
             Tree.FocusedNodeChanged += delegate { Owner.TreeListFocusedNodeChanged(Tree); };
             Tree.DataSource = bindingSource;
+        }
+
+        public override void OnUnitSystemChanged()
+        {
+            foreach (TreeListColumn column in Tree.Columns)
+            {
+                string code;
+                Kernel.Description.Attribute attribute = FindDescriptor(Owner.DataManager.DataModel, ParseName(column, out code), code) as Kernel.Description.Attribute;
+                if (attribute != null)
+                    column.Caption = DevExpressUtils.GetCaption(Owner.DataManager, new Dictionary<string, string>(), attribute.Name, attribute.Domain);
+            }
         }
 
         protected override void InternalObjectToControl()
@@ -393,9 +415,20 @@ namespace HandlersLibrary.DevExp
                 if (attribute == null)
                     continue;
                 row.Properties.FieldName = attribute.Code;
-                row.Properties.Caption = DevExpressUtils.GetCaption(Owner.DataManager, ParseSettings(row.Tag as string), attribute.Name, attribute.Domain);
                 if (attribute.Calculated)
                     row.Properties.ReadOnly = true;
+            }
+            OnUnitSystemChanged();
+        }
+
+        public override void OnUnitSystemChanged()
+        {
+            foreach (BaseRow row in AllRows(VGridControl.Rows))
+            {
+                string code;
+                Kernel.Description.Attribute attribute = FindDescriptor(Owner.DataManager.DataModel, ParseName(row, out code), code) as Kernel.Description.Attribute;
+                if (attribute != null)
+                    row.Properties.Caption = DevExpressUtils.GetCaption(Owner.DataManager, ParseSettings(row.Tag as string), attribute.Name, attribute.Domain);
             }
         }
 

@@ -308,7 +308,7 @@ namespace Kernel.Edit
         private void DataManager_UnitSystemChanged(object sender, EventArgs e)
         {
             foreach (CustomHandler handler in handlers)
-                handler.Initialize();
+                handler.OnUnitSystemChanged();
             ReadObject();
         }
 

@@ -134,6 +134,14 @@ namespace Kernel.Edit
         }
 
         /// <summary>
+        /// Called when the data manager's unit system changed: captions and formats that show
+        /// units are set again here.
+        /// </summary>
+        public virtual void OnUnitSystemChanged()
+        {
+        }
+
+        /// <summary>
         /// Ends an edit in progress in the control, writing its value to the object.
         /// </summary>
         public virtual void CloseEditor()
