@@ -59,7 +59,13 @@ namespace DataModel
             get { return Owner == null ? new List<MudReport>() : Owner.MudReports.OfType<MudReport>().Where(r => r.DrillingInterval == this).ToList(); }
         }
 
-        public double? Progress { get { return BottomMD - TopMD; } }
+        /// <summary>
+        /// The length drilled: to the bottom, or else to the deepest hole of the reports.
+        /// </summary>
+        public double? Progress
+        {
+            get { return (BottomMD ?? MudReports.Select(r => r.DataAtReportTime == null ? null : r.DataAtReportTime.HoleDepth).Max()) - TopMD; }
+        }
 
         /// <summary>
         /// Days of drilling activities in the interval's reports.
@@ -69,9 +75,18 @@ namespace DataModel
             get { return MudReports.Aggregate(TimeSpan.Zero, (t, r) => t + r.DrillingDuration).TotalDays; }
         }
 
+        /// <summary>
+        /// Days from the start to the end of the interval, or else of its reports.
+        /// </summary>
         public double? TotalDuration
         {
-            get { return EndDate.HasValue && StartDate.HasValue ? (EndDate - StartDate).Value.TotalDays : (double?)null; }
+            get
+            {
+                List<MudReport> reports = MudReports;
+                DateTime? start = StartDate ?? (reports.Count == 0 ? (DateTime?)null : reports[0].StartDate);
+                DateTime? end = EndDate ?? (reports.Count == 0 ? (DateTime?)null : reports[reports.Count - 1].EndDate);
+                return (end - start)?.TotalDays;
+            }
         }
 
         private static double CostOf(DMObjectList list)
@@ -162,6 +177,63 @@ namespace DataModel
                 .Where(a => a.AdditionalCharge == aCharge).Select(a => (double?)a.Quantity));
         }
 
+        /// <summary>
+        /// Brings the interval's lists of chemicals used, muds received and returned and
+        /// additional charges up to its reports: a row per product, package and price (per
+        /// charge) with the reports' total; rows no longer in the reports go unless part was free.
+        /// </summary>
+        public void UpdateFromReports()
+        {
+            List<MudReport> reports = MudReports;
+            Update(UsedChemicals, reports.SelectMany(r => r.UsedChemicals));
+            Update(ReceivedMuds, reports.SelectMany(r => r.RecievedMuds));
+            Update(ReturneMuds, reports.SelectMany(r => r.ReturnedMuds));
+            List<AdditionalChargeAmount> charges = reports.SelectMany(r => r.AdditionalCosts).Where(a => a.AdditionalCharge != null).ToList();
+            foreach (AdditionalChargeAmount row in AdditionalCosts.OfType<AdditionalChargeAmount>().Where(a => !charges.Any(c => c.AdditionalCharge == a.AdditionalCharge)).ToList())
+                row.Delete();
+            foreach (IGrouping<AdditionalCharge, AdditionalChargeAmount> g in charges.GroupBy(c => c.AdditionalCharge))
+            {
+                AdditionalChargeAmount row = AdditionalCosts.OfType<AdditionalChargeAmount>().FirstOrDefault(a => a.AdditionalCharge == g.Key);
+                if (row == null)
+                    (row = (AdditionalChargeAmount)AdditionalCosts.New()).AdditionalCharge = g.Key;
+                if (row.Quantity != g.Sum(a => a.Quantity))
+                    row.Quantity = g.Sum(a => a.Quantity);
+            }
+        }
+
+        private static void Update(DMObjectList rows, IEnumerable<DailyProductUsage> usage)
+        {
+            List<IGrouping<Tuple<Product, ProductPackage, ProductPrice>, DailyProductUsage>> totals = usage.Where(u => u.Product != null)
+                .GroupBy(u => Tuple.Create(u.Product, u.Package, u.Price)).ToList();
+            Func<ProductUsage, Tuple<Product, ProductPackage, ProductPrice>> key = r => Tuple.Create(r.Product, r.Package, r.Price);
+            foreach (ProductUsage row in rows.OfType<ProductUsage>().Where(r => !(r.Free > 0) && !totals.Any(t => t.Key.Equals(key(r)))).ToList())
+                row.Delete();
+            foreach (IGrouping<Tuple<Product, ProductPackage, ProductPrice>, DailyProductUsage> g in totals)
+            {
+                ProductUsage row = rows.OfType<ProductUsage>().FirstOrDefault(r => key(r).Equals(g.Key));
+                if (row == null)
+                {
+                    row = (ProductUsage)rows.New();
+                    row.Product = g.Key.Item1;
+                    row.Package = g.Key.Item2;
+                    row.PriceLink.Object = g.Key.Item3;
+                }
+                double total = g.Sum(u => u.DailyWithCost);
+                if (row.Total != total)
+                    row.Total = total;
+            }
+        }
+
+        /// <summary>
+        /// A quantity of a report changed: the lists of the report's interval follow.
+        /// </summary>
+        internal static void ReportChanged(DMObject aRow)
+        {
+            MudReport report = aRow.Owner as MudReport;
+            if (report != null && report.DrillingInterval != null)
+                report.DrillingInterval.UpdateFromReports();
+        }
+
         protected override DMLink CreateLink(RelationShip relation)
         {
             switch (relation.Code)
@@ -240,6 +312,11 @@ namespace DataModel
         }
 
         public double Cost { get { return Quantity * (Price ?? 0); } }
+
+        protected override void OnValueChanged(string code, object oldValue)
+        {
+            ActualInterval.ReportChanged(this);
+        }
     }
 
     /// <summary>
@@ -291,7 +368,7 @@ namespace DataModel
 
         /// <summary>
         /// The periods added up: the initial volume of the first, the final volume of the last
-        /// and the sum of every other figure.
+        /// and the sum of every other figure (0 without periods).
         /// </summary>
         public static VolumeAccounting Sum(DataManager dm, IEnumerable<VolumeAccounting> periods)
         {
@@ -304,7 +381,7 @@ namespace DataModel
                 else if (a.Code == "FinalVolume")
                     sum.Set(a.Code, list.Count == 0 ? null : list[list.Count - 1].D(a.Code));
                 else
-                    sum.Set(a.Code, DMUtil.Sum(list.Select(p => p.D(a.Code))));
+                    sum.Set(a.Code, list.Sum(p => p.D(a.Code) ?? 0));
             }
             return sum;
         }
