@@ -88,6 +88,10 @@ namespace WellNavigator.Tests
             // ECD = MW + annulus loss / (g * TVD).
             Assert.Equal(1.2 + cp.ASPressureLoss.Value / (0.00980665 * 2000), cp.BottomECD.Value, 3);
             Assert.True(cp.ShoeECD > 1.2 && cp.ShoeECD < cp.BottomECD);
+
+            // Results follow the data: without a flow rate there are none.
+            cp.FlowRate = null;
+            Assert.Null(cp.TotalPressureLoss);
         }
 
         [Fact]

@@ -197,7 +197,13 @@ namespace DataModel
             }
         }
 
-        protected double WaterDensity { get { return Descriptor.Attributes.Contains("WaterDensity") ? this.D("WaterDensity") ?? 1 : 1; } }
+        /// <summary>An input the analysis of this kind may have (null when it has not).</summary>
+        private double? Input(string code)
+        {
+            return Descriptor.Attributes.Contains(code) ? this.D(code) : null;
+        }
+
+        protected double WaterDensity { get { return Input("WaterDensity") ?? 1; } }
 
         /// <summary>Brine density, g/cm3, of the salt fraction.</summary>
         protected double BrineDensityOf(double fraction)
@@ -212,7 +218,7 @@ namespace DataModel
             double? water = mp == null ? null : mp.D("WaterContent");
             if (!water.HasValue)
                 return null;
-            Solids s = Solids.Of(mp, water.Value * WaterDensity / ((1 - fraction) * brineDensity), brineDensity, this.D("CaCo3VolP"), this.D("CaCo3Conc"));
+            Solids s = Solids.Of(mp, water.Value * WaterDensity / ((1 - fraction) * brineDensity), brineDensity, Input("CaCo3VolP"), Input("CaCo3Conc"));
             if (s != null)
                 s.SplitByMBT(mp, WB);
             return s;

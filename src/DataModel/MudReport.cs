@@ -921,7 +921,7 @@ namespace DataModel
         {
             List<DPPRecord> records = new List<DPPRecord>();
             double? stks = SurfaceToBitStks, kmw = KMW;
-            if (!stks.HasValue || !kmw.HasValue || !SCRP.HasValue || !(BitMD > 0))
+            if (!stks.HasValue || !kmw.HasValue || !SCRP.HasValue || !(OMW > 0) || !(BitMD > 0))
                 return records;
             double bitMD = Ft(BitMD).Value;
             Well well = GetParent("Well") as Well;
