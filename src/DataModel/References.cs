@@ -131,6 +131,12 @@ namespace DataModel
     public class Warehouse : DMObject
     {
         public string Name { get { return this.S("Name"); } set { SetValue("Name", value); } }
+        public ContactDetails ContactDetails { get { return this.Child<ContactDetails>("Warehouse_ContactDetails"); } }
+
+        protected internal override void OnNew()
+        {
+            Childs("Warehouse_ContactDetails").New();
+        }
     }
 
     public class AdditionalCharge : DMObject

@@ -167,7 +167,7 @@ namespace Navigator
                 return true;
             try
             {
-                form.CheckData();
+                form.CheckPageData();
                 return true;
             }
             catch (Exception e)

@@ -80,8 +80,16 @@ namespace Navigator
         /// <summary>
         /// Throws when the page's data may not be saved; see Raise_… .
         /// </summary>
-        protected internal virtual void CheckData()
+        protected virtual void CheckData()
         {
+        }
+
+        /// <summary>
+        /// Runs the page's CheckData for the navigator (pages override CheckData as protected).
+        /// </summary>
+        internal void CheckPageData()
+        {
+            CheckData();
         }
 
         /// <summary>
@@ -116,10 +124,15 @@ namespace Navigator
                 FindBoundControl(aObject, aRelationShip.Code));
         }
 
+        /// <summary>
+        /// aAttributeCode is a bound control's code (Entity_Attribute) or the attribute's own code.
+        /// </summary>
         public void Raise_ObjectValueIsNullException(DMObject aObject, string aAttributeCode)
         {
-            throw new DataValidationException(string.Format("'{0}' of {1} must be filled in.", aObject.Attribute(aAttributeCode).Name, aObject.Descriptor.Name),
-                FindBoundControl(aObject, aAttributeCode));
+            Kernel.Description.Attribute attribute = CustomHandler.FindDescriptor(aObject.DataManager.DataModel, "attr", aAttributeCode) as Kernel.Description.Attribute
+                ?? aObject.Attribute(aAttributeCode);
+            throw new DataValidationException(string.Format("'{0}' of {1} must be filled in.", attribute.Name, aObject.Descriptor.Name),
+                FindBoundControl(aObject, aAttributeCode) ?? FindBoundControl(aObject, aObject.Descriptor.Code + "_" + aAttributeCode));
         }
 
         #endregion

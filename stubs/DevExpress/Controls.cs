@@ -96,6 +96,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>An auto-sized group also holds its caption bar and side borders.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size size = base.GetPreferredSize(proposedSize);
+            return new Size(size.Width + 2, size.Height + CaptionHeight + 1);
+        }
+
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -873,6 +873,7 @@ namespace DevExpress.XtraEditors
                     case ButtonPredefines.Right:
                     case ButtonPredefines.SpinRight:
                         g.FillPolygon(brush, new[] { new Point(cx - 2, cy - 4), new Point(cx - 2, cy + 4), new Point(cx + 2, cy) }); return;
+                    case ButtonPredefines.Glyph: // a glyph button without its image shows "..."
                     case ButtonPredefines.Ellipsis:
                         if (caption.Length == 0) { for (int i = -1; i <= 1; i++) g.FillRectangle(brush, cx + i * 4 - 1, cy + 2, 2, 2); return; }
                         break;

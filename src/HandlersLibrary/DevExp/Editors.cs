@@ -330,6 +330,14 @@ namespace HandlersLibrary.DevExp
         {
             Control.EditValue = null;
         }
+
+        /// <summary>
+        /// A read-only combo mirrors a link another control edits, so it is read again after changes.
+        /// </summary>
+        public override bool ShowsCalculatedData
+        {
+            get { return Control.Properties.ReadOnly || base.ShowsCalculatedData; }
+        }
     }
 
     /// <summary>
