@@ -129,7 +129,7 @@ namespace WellNavigator.CommonControls
         private DevExpress.XtraEditors.LabelControl attrLcDM_Killsheet_KMW;
         private DevExpress.XtraEditors.LabelControl labelControl7;
         private DevExpress.XtraEditors.LabelControl labelControl6;
-        private DevExpress.XtraEditors.LabelControl attrLcDMFС_Killsheet_SCR;
+        private DevExpress.XtraEditors.LabelControl attrLcDMFC_Killsheet_SCR;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.TextEdit attrTeDMFC_Killsheet_SCR;
         private DevExpress.XtraEditors.LabelControl labelControl12;

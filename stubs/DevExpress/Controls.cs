@@ -35,7 +35,16 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return autoSizeMode; }
-            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+            set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; }
+        }
+
+        /// <summary>Vertical: the text wraps at the width the layout offers and the height follows.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Vertical) return base.GetPreferredSize(proposedSize);
+            int width = proposedSize.Width > 1 && proposedSize.Width < int.MaxValue ? proposedSize.Width : Width;
+            Size text = TextRenderer.MeasureText(Text, Font, new Size(Math.Max(1, width - Padding.Horizontal), int.MaxValue), TextFormatFlags.WordBreak);
+            return new Size(width, text.Height + Padding.Vertical);
         }
         public bool AllowHtmlString { get; set; }
         public string ToolTip { get { return ""; } set { BaseControl.SetToolTip(this, value); } }
