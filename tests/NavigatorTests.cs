@@ -117,6 +117,10 @@ namespace WellNavigator.Tests
         {
             OnWell(WDP.WDP_AWD, (main, well) =>
             {
+                // The identification is complete, so the contract page is the first to fail.
+                WellTests.AddReferences(well.DataManager);
+                foreach (string code in NewWellWizard.fNewWellWizard.RequiredLinks.Take(13))
+                    well.GetLink(code).Object = (DMObject)well.GetLink(code).GetList()[0];
                 NavButton contract = main.WellNavigator.Navigator.Items.First(b => b.Caption == "Well Contract");
                 main.WellNavigator.Navigator.ActiveItem = main.WellNavigator.Navigator.Items.First(b => b.Caption == "Mud Reports");
                 Assert.False(main.WellNavigator.SaveWell());

@@ -167,7 +167,7 @@ namespace Navigator
                 return true;
             try
             {
-                form.CheckItemData();
+                form.CheckPageData();
                 return true;
             }
             catch (Exception e)
