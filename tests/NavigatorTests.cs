@@ -130,6 +130,33 @@ namespace WellNavigator.Tests
         }
 
         [Fact]
+        public void ContractPricesAreEditedAtTheShownDate()
+        {
+            OnWell(WDP.WDP_AWD, (main, well) =>
+            {
+                DataManager dm = well.DataManager;
+                WellTests.AddReferences(dm);
+                Contract contract = (Contract)dm.GetObject(DMConstants.ot_RepresentativeOffice).Childs("OrganizationType_Organizations").First.Childs("Organization_Contracts").First;
+                ProductPrice price = (ProductPrice)contract.Childs("Contract_ProductPrices").New();
+                price.SetValue("Price", 10.0);
+                well.Contract = contract;
+                main.WellNavigator.Navigator.ActiveItem = main.WellNavigator.Navigator.Items.First(b => b.Caption == "Well Contract");
+                uc_NavItemForm page = main.WellNavigator.Navigator.ActiveItem.Form;
+                ColumnView view = (ColumnView)Field<GridControl>(page, "rshp_Contract_ProductPrices").MainView;
+                view.FocusedRowHandle = 0;
+                Edit(view, "attr_ProductPrice_ActualContractPrice", "12.5");
+                Assert.Equal(12.5, price.ActualContractPrice);
+                Assert.Equal(10.0, price.Price);
+
+                // Showing the prices at an earlier date is not a change to undo.
+                int count = dm.Modifications.Count;
+                Field<DevExpress.XtraEditors.DateEdit>(page, "attrDe_Contract_ActualityDate").EditValue = System.DateTime.Today.AddDays(-1);
+                Assert.Equal(count, dm.Modifications.Count);
+                Assert.Equal("10.00", view.GetRowCellDisplayText(0, view.Columns["attr_ProductPrice_ActualContractPrice"]));
+            });
+        }
+
+        [Fact]
         public void LayoutSettingsKeepTheActiveItem()
         {
             OnWell(WDP.WDP_DWD, (main, well) =>

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -199,6 +200,11 @@ namespace HandlersLibrary.DevExp
                 h.Column.Caption = caption;
             if (h.Attribute != null && h.Attribute.Type == eAttributeType.Double && h.Attribute.Domain != null)
                 DevExpressUtils.FillFormat(h.Column.DisplayFormat, Owner.DataManager, h.Attribute.Domain.ID);
+            if (h.Attribute != null && h.Attribute.Type == eAttributeType.DateTime && h.Column.DisplayFormat.FormatType == FormatType.None)
+            {
+                h.Column.DisplayFormat.FormatType = FormatType.DateTime;
+                h.Column.DisplayFormat.FormatString = "d";
+            }
         }
 
         public override void OnUnitSystemChanged()

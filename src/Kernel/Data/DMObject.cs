@@ -165,7 +165,11 @@ namespace Kernel.Data
                 PropertyInfo property = GetType().GetProperty(code);
                 if (property == null || !property.CanWrite)
                     throw new ApplicationException(string.Format("'{0}' is calculated", attribute.Name));
+                int first = DataManager.Modifications.Count;
                 property.SetValue(this, ValueConverter.ChangeType(ValueConverter.Normalize(attribute, value), property.PropertyType), null);
+                // The changes the property makes are undone as one.
+                if (DataManager.Modifications.Count > first + 1)
+                    DataManager.Modifications.MarkAsGroup(first, string.Format("{0} of {1} '{2}' changed", attribute.Name, Descriptor.Name, this));
                 return;
             }
             value = ValueConverter.Normalize(attribute, value);

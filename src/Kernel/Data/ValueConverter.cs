@@ -145,10 +145,22 @@ namespace Kernel.Data
 
         public CustomDescription Element { get; private set; }
 
-        private DMPropertyDescriptor(CustomDescription description)
+        private readonly bool readOnly;
+
+        private DMPropertyDescriptor(CustomDescription description, Entity entity)
             : base(description.Code, null)
         {
             Element = description;
+            Kernel.Description.Attribute a = description as Kernel.Description.Attribute;
+            RelationShip r = description as RelationShip;
+            if (a != null)
+            {
+                // A calculated attribute can be set when its property can.
+                System.Reflection.PropertyInfo property = a.Calculated ? entity.RealisationType.GetProperty(a.Code) : null;
+                readOnly = a.Calculated && (property == null || !property.CanWrite);
+            }
+            else
+                readOnly = r.RoleType != eRoleType.LINK || r.Property != null;
         }
 
         public static PropertyDescriptorCollection GetProperties(Entity entity)
@@ -162,10 +174,10 @@ namespace Kernel.Data
                 {
                     properties = new PropertyDescriptorCollection(null);
                     foreach (Kernel.Description.Attribute a in entity.Attributes)
-                        properties.Add(new DMPropertyDescriptor(a));
+                        properties.Add(new DMPropertyDescriptor(a, entity));
                     foreach (RelationShip r in entity.RelationShips)
                         if (!properties.Contains(properties.Find(r.Code, false)))
-                            properties.Add(new DMPropertyDescriptor(r));
+                            properties.Add(new DMPropertyDescriptor(r, entity));
                     cache[entity] = properties;
                 }
             }
@@ -176,13 +188,7 @@ namespace Kernel.Data
 
         public override bool IsReadOnly
         {
-            get
-            {
-                Kernel.Description.Attribute a = Element as Kernel.Description.Attribute;
-                if (a != null)
-                    return a.Calculated;
-                return ((RelationShip)Element).RoleType != eRoleType.LINK || ((RelationShip)Element).Property != null;
-            }
+            get { return readOnly; }
         }
 
         public override Type PropertyType
