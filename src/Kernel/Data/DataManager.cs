@@ -297,6 +297,9 @@ namespace Kernel.Data
 
         internal void Notify(DMObject o, string code)
         {
+            // A change of the current unit system's units changes how every value is shown.
+            if (unitSystem != null && (o is MeasureUnit || (o is DomainInUS && o.Owner == unitSystem)))
+                UnitSystemChanged?.Invoke(this, EventArgs.Empty);
             // A transient object (a result being computed) is no change to show.
             if (o != null && o.ID == 0)
                 return;
