@@ -7,33 +7,21 @@ namespace WellNavigator.Tests
 {
     public class StartTests
     {
-        private static string[] Buttons(WDP wdp)
+        [Theory]
+        [InlineData(WDP.WDP_AWD, "Well Identification|Well Contract|Well Construction|Actual Intervals|Well Summary|Rig Description|Rig Activities|Mud Reports")]
+        [InlineData(WDP.WDP_DWD, "Well identification|Well contract|Rig data|Pressure data|Drilling fluids program")]
+        public void TheMainWindowShowsTheNavigatorOfItsDataPart(WDP wdp, string buttons)
         {
-            string[] captions = null;
             TestSupport.OnUIThread(() =>
             {
                 using (frmMain form = new frmMain(wdp))
                 {
                     form.Show();
                     Application.DoEvents();
-                    captions = form.WellNavigator.Navigator.Items.Select(b => b.Caption).ToArray();
-                    Assert.True(form.MainMenuStrip.Items.Count >= 3);
-                    form.Close();
+                    Assert.Equal(buttons, string.Join("|", form.WellNavigator.Navigator.Items.Select(b => b.Caption)));
+                    Assert.Equal(new[] { "&Database", "&Well", "&References" }, form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
                 }
             });
-            return captions;
-        }
-
-        [Fact]
-        public void MainWindowShowsTheActualDataButtons()
-        {
-            Assert.Equal(new[] { "Well Identification", "Well Contract", "Well Construction", "Actual Intervals", "Well Summary", "Rig Description", "Rig Activities", "Mud Reports" }, Buttons(WDP.WDP_AWD));
-        }
-
-        [Fact]
-        public void MainWindowShowsTheDesignDataButtons()
-        {
-            Assert.Equal(new[] { "Well identification", "Well contract", "Rig data", "Pressure data", "Drilling fluids program" }, Buttons(WDP.WDP_DWD));
         }
     }
 }

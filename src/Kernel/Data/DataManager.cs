@@ -150,11 +150,6 @@ namespace Kernel.Data
             return list;
         }
 
-        public DMObjectList GetObjects(Type realisationType)
-        {
-            return GetObjects(DataModel.GetEntity(realisationType).Code);
-        }
-
         /// <summary>
         /// The object of that ID, read from the data source if needed; null if there is none.
         /// </summary>

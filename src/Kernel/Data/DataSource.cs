@@ -23,8 +23,6 @@ namespace Kernel.Data
 
         public event EventHandler ConnectedChanged;
 
-        public DbConnection Connection { get { return connection; } }
-
         /// <summary>
         /// Setting true opens the connection (the database is created when the server has none of
         /// that name); setting false closes it.

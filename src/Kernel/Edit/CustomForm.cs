@@ -94,8 +94,6 @@ namespace Kernel.Edit
 
         public IList<CustomHandler> Handlers { get { return handlers; } }
 
-        public bool Initialized { get { return initialized; } }
-
         /// <summary>
         /// Builds the handlers of a form used on its own, once its DataManager is set.
         /// </summary>
@@ -277,11 +275,6 @@ namespace Kernel.Edit
         protected virtual DMObject DoGetCustomComponentObject(Component aComponent, ref bool handled)
         {
             return null;
-        }
-
-        internal DMObject GetCustomComponentObject(Component component, ref bool handled)
-        {
-            return DoGetCustomComponentObject(component, ref handled);
         }
 
         protected virtual void CustomSetEnableControls(bool aValue, Control aControl)
