@@ -48,7 +48,11 @@ namespace WellNavigator
             miClone = Add(well, "&Clone...", delegate { wellNavigator.CloneWell(); });
             miDelete = Add(well, "&Delete", delegate { wellNavigator.DeleteWell(); });
             well.DropDownItems.Add(new ToolStripSeparator());
-            miCompare = Add(well, "Co&mpare wells...", null);
+            miCompare = Add(well, "Co&mpare wells...", delegate
+            {
+                wellNavigator.CloseActiveEditor();
+                Comparision.frm_WellComparision.Execute(wellNavigator.DM, this);
+            });
 
             ToolStripMenuItem references = new ToolStripMenuItem("&References");
             miReferences = Add(references, "&References...", delegate { wellNavigator.ExecuteReferences(); });
@@ -82,8 +86,7 @@ namespace WellNavigator
             bool changed = wellNavigator.Changed;
             miConnect.Enabled = !connected;
             miDisconnect.Enabled = connected;
-            miNew.Enabled = miOpen.Enabled = connected;
-            miCompare.Enabled = false;
+            miNew.Enabled = miOpen.Enabled = miCompare.Enabled = connected;
             miReferences.Enabled = miUnitSystems.Enabled = miMeasureUnits.Enabled = miUnitsConverter.Enabled = miOffices.Enabled = connected;
             miSave.Enabled = miUndo.Enabled = miUndoAll.Enabled = changed;
             miClone.Enabled = miDelete.Enabled = opened;

@@ -155,7 +155,7 @@ namespace WellNavigator.Comparision
                 // Every AWD-based value is null when the well has no AWD, and that null is what
                 // IsMax and IsMin skip.
                 if (well.AWD != null)
-                    return well.AWD.LengthDrilled;
+                    return well.AWD.GetDouble("LengthDrilled", false);
 
                 return null;
             }
@@ -197,7 +197,7 @@ namespace WellNavigator.Comparision
             get 
             {
                 if (well.AWD != null)
-                    return well.AWD.VolumeMovement.GetDouble("TotalAdded", false).Value;
+                    return well.AWD.VolumeMovement.GetDouble("TotalAdded", false);
                 return null;
             }
         }
@@ -210,7 +210,7 @@ namespace WellNavigator.Comparision
             get
             {
                 if (well.AWD != null)
-                    return well.AWD.VolumeMovement.GetDouble("TotalLoss", false).Value;
+                    return well.AWD.VolumeMovement.GetDouble("TotalLoss", false);
                 return null;
             }
         }
@@ -236,7 +236,7 @@ namespace WellNavigator.Comparision
             get
             {
                 if (well.AWD != null)
-                    return well.AWD.GetDouble("ProductsCost", false).Value;
+                    return well.AWD.GetDouble("ProductsCost", false);
                 return null;
             }
         }
@@ -249,7 +249,7 @@ namespace WellNavigator.Comparision
             get
             {
                 if (well.AWD != null)
-                    return well.AWD.GetDouble("AdditionalCost", false).Value;
+                    return well.AWD.GetDouble("AdditionalCost", false);
                 return null;
             }
         }
@@ -262,7 +262,7 @@ namespace WellNavigator.Comparision
             get
             {
                 if (well.AWD != null)
-                    return well.AWD.GetDouble("TotalCost", false).Value;
+                    return well.AWD.GetDouble("TotalCost", false);
                 return null;
             }
         }
@@ -275,7 +275,7 @@ namespace WellNavigator.Comparision
             get
             {
                 if (well.AWD != null)
-                    return well.AWD.GetDouble("CostPerDays", false).Value;
+                    return well.AWD.GetDouble("CostPerDays", false);
                 return null;
             }
         }
@@ -288,7 +288,7 @@ namespace WellNavigator.Comparision
             get
             {
                 if (well.AWD != null)
-                    return well.AWD.GetDouble("CostPerDepth", false).Value;
+                    return well.AWD.GetDouble("CostPerDepth", false);
                 return null;
             }
         }
@@ -301,7 +301,7 @@ namespace WellNavigator.Comparision
             get
             {
                 if (well.AWD != null)
-                    return well.AWD.GetDouble("CostPerVolume", false).Value;
+                    return well.AWD.GetDouble("CostPerVolume", false);
                 return null;
             }
         }

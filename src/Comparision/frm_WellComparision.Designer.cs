@@ -97,6 +97,7 @@ namespace WellNavigator.Comparision
       this.barButtonItem9 = new DevExpress.XtraBars.BarButtonItem();
       this.barButtonItem10 = new DevExpress.XtraBars.BarButtonItem();
       this.barButtonItem11 = new DevExpress.XtraBars.BarButtonItem();
+      this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
       this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
       this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
       this.ribbonStatusBar1 = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
@@ -324,9 +325,10 @@ namespace WellNavigator.Comparision
             this.barButtonItem5,
             this.barButtonItem9,
             this.barButtonItem10,
-            this.barButtonItem11});
+            this.barButtonItem11,
+            this.barButtonItem12});
       this.ribbonControl1.Location = new System.Drawing.Point(0, 0);
-      this.ribbonControl1.MaxItemId = 15;
+      this.ribbonControl1.MaxItemId = 16;
       this.ribbonControl1.Name = "ribbonControl1";
       this.ribbonControl1.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage1});
@@ -438,6 +440,14 @@ namespace WellNavigator.Comparision
       this.barButtonItem11.Tag = "chartDays";
       this.barButtonItem11.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
       // 
+      // barButtonItem12
+      // 
+      this.barButtonItem12.Caption = "Export to Excel...";
+      this.barButtonItem12.Hint = "Export the comparison table to an Excel file";
+      this.barButtonItem12.Id = 15;
+      this.barButtonItem12.Name = "barButtonItem12";
+      this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.simpleButton3_Click);
+      // 
       // ribbonPage1
       // 
       this.ribbonPage1.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -450,6 +460,7 @@ namespace WellNavigator.Comparision
       this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem6);
       this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem4);
       this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem7);
+      this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem12);
       this.ribbonPageGroup1.ItemLinks.Add(this.barSubItem1, true);
       this.ribbonPageGroup1.ItemLinks.Add(this.beiUnitSystem, true);
       this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem8, true);
@@ -1155,5 +1166,6 @@ namespace WellNavigator.Comparision
     private DevExpress.XtraBars.BarButtonItem barButtonItem9;
     private DevExpress.XtraBars.BarButtonItem barButtonItem10;
     private DevExpress.XtraBars.BarButtonItem barButtonItem11;
+    private DevExpress.XtraBars.BarButtonItem barButtonItem12;
   }
 }

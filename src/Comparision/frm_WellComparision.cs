@@ -267,6 +267,7 @@ namespace WellNavigator.Comparision
       // match.
       dataManager.UnitSystem = beiUnitSystem.EditValue as UnitSystem;
       FormatRows();
+      RefreshData();
     }
     #endregion
 

@@ -254,8 +254,8 @@ namespace WellNavigator.Comparision
 			{
 				if (detail.Interval != null)
 				{
-					chartCostPerDepth.Series[0].Points.Add(new SeriesPoint(detail.Well.Name, detail.Interval.CostPerDepth));
-					chartCostPerDepth.Series[1].Points.Add(new SeriesPoint(detail.Well.Name, detail.Interval.CostPerVolume));
+					chartCostPerDepth.Series[0].Points.Add(new SeriesPoint(detail.Well.Name, detail.CostPerDepth ?? 0.0));
+					chartCostPerDepth.Series[1].Points.Add(new SeriesPoint(detail.Well.Name, detail.CostPerVolume ?? 0.0));
 				}
 			}
 			chartVolumes.Titles[0].Text = string.Format("Volumes ({0})", dataManager.GetMUAbreviation(DMConstants.domain_Volume));

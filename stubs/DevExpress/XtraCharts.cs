@@ -144,7 +144,9 @@ namespace DevExpress.XtraCharts
 
     public class Title
     {
-        public string Text { get; set; } = "";
+        string text = "";
+        internal ChartControl Chart;
+        public string Text { get { return text; } set { text = value ?? ""; Chart?.Invalidate(); } }
         public Font Font { get; set; }
         public Color TextColor { get; set; }
         public bool Visible { get; set; } = true;
@@ -152,7 +154,11 @@ namespace DevExpress.XtraCharts
     }
     public class ChartTitle : Title { public StringAlignment Alignment { get; set; } = StringAlignment.Center; }
     public class AxisTitle : Title { }
-    public class ChartTitleCollection : DXCollection<ChartTitle> { }
+    public class ChartTitleCollection : DXCollection<ChartTitle>
+    {
+        internal ChartControl Chart;
+        protected override void OnInserted(ChartTitle item) { item.Chart = Chart; Chart?.Invalidate(); }
+    }
 
     public class ScrollingRange { public bool SideMarginsEnabled { get; set; } = true; }
     public class AxisRange
@@ -241,6 +247,7 @@ namespace DevExpress.XtraCharts
         public ChartControl()
         {
             Series = new SeriesCollection { Chart = this };
+            Titles = new ChartTitleCollection { Chart = this };
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
             BackColor = Color.White;
             Size = new Size(300, 200);
@@ -249,7 +256,7 @@ namespace DevExpress.XtraCharts
         public SeriesCollection Series { get; }
         public Series[] SeriesSerializable { get { return Series.ToArray(); } set { Series.Clear(); if (value != null) Series.AddRange(value); } }
         public SeriesTemplate SeriesTemplate { get; } = new SeriesTemplate();
-        public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
+        public ChartTitleCollection Titles { get; }
         public Legend Legend { get; } = new Legend();
         public Diagram Diagram { get { return diagram ?? (diagram = new XYDiagram()); } set { diagram = value; Invalidate(); } }
         public object DataSource { get; set; }

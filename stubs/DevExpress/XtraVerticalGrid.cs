@@ -253,7 +253,7 @@ namespace DevExpress.XtraVerticalGrid
                 CustomUnboundData?.Invoke(this, e);
                 return e.Value;
             }
-            return DataHelper.GetValue(list, list[recordIndex], p.FieldName);
+            return p.FieldName.Length == 0 ? null : DataHelper.GetValue(list, list[recordIndex], p.FieldName);
         }
 
         public void SetCellValue(BaseRow row, int recordIndex, object value)
