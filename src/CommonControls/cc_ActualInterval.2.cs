@@ -509,7 +509,7 @@ namespace WellNavigator.CommonControls
             this.tableLayoutPanel5.Controls.Add(this.attr_CasingString_MDShoe, 3, 6);
             this.tableLayoutPanel5.Controls.Add(this.attr1_CasingString_MDShoe, 3, 7);
             this.tableLayoutPanel5.Controls.Add(this.attr_CasingString_ODm, 1, 7);
-            this.tableLayoutPanel5.Controls.Add(this.func_Progress, 4, 5);
+            this.tableLayoutPanel5.Controls.Add(this.func_Progress, 3, 5);
             this.tableLayoutPanel5.Controls.Add(attr1_ActualInterval_Progress, 1, 5);
             this.tableLayoutPanel5.Controls.Add(attr_ActualInterval_TopMD, 0, 3);
             this.tableLayoutPanel5.Controls.Add(attr1_ActualInterval_TopMD, 1, 3);
@@ -907,7 +907,7 @@ namespace WellNavigator.CommonControls
             // 
             this.tableLayoutPanel8.AutoSize = true;
             this.tableLayoutPanel8.ColumnCount = 2;
-            this.tableLayoutPanel3.SetColumnSpan(this.tableLayoutPanel8, 4);
+            this.tableLayoutPanel3.SetColumnSpan(this.tableLayoutPanel8, 1);
             this.tableLayoutPanel8.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel8.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel8.Controls.Add(this.sbProgramData, 0, 0);

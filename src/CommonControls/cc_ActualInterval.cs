@@ -460,8 +460,8 @@ namespace WellNavigator.CommonControls {
       new ProductPriceColumnAdapter(rshp1_PU_Product);
       new ProductPriceColumnAdapter(rshp2_PU_Product);
       // The button state is refreshed on every idle cycle rather than through change events, so it
-      // follows ProgramData being added or deleted by the action. The handler is subscribed here
-      // and is never removed in Dispose.
+      // follows ProgramData being added or deleted by the action. The handler is removed in
+      // Dispose.
       Application.Idle += new EventHandler(Application_Idle);
     }
 
@@ -483,6 +483,7 @@ namespace WellNavigator.CommonControls {
     }
 
     protected override void Dispose(bool disposing) {
+      Application.Idle -= new EventHandler(Application_Idle);
       if(disposing && (components != null)) {
         components.Dispose();
       }

@@ -78,7 +78,7 @@ namespace WellNavigator.Invoices
                 range = range.Next;
                 range.Value2 = pu.PackageName;
                 range = range.Next;
-                range.Value2 = pu.Price;
+                range.Value2 = pu.CalculatedPrice;
                 range = range.Next;
                 range.Value2 = pu.WithCost;
                 range = range.Next;

@@ -107,7 +107,7 @@ namespace WellNavigator.Invoices
       descriptionColumn = excel.GetRange(1, "DescriptionColumn").Column;
 
       // main description
-      if (Operator.LogoImage != null)
+      if (Operator != null && Operator.LogoImage != null)
         excel.AddPicture(1, "LogoImage", Operator.LogoImage);
       excel.SetValue(1, "Rig.Name", (Rig != null) ? Rig.Name : "");
       excel.SetValue(1, "Well.Name", (Well != null) ? Well.Name : "");
@@ -152,7 +152,7 @@ namespace WellNavigator.Invoices
         var pu = DMO as ProductUsage;
         excel.SetValue(1, row, descriptionColumn, pu.Name);
         excel.SetValue(1, row, unitSizeColumn, pu.PackageName);
-        excel.SetValue(1, row, priceColumn, pu.Price);
+        excel.SetValue(1, row, priceColumn, pu.CalculatedPrice);
         excel.SetValue(1, row, quantityColumn, pu.WithCost);
         excel.SetValue(1, row, costColumn, pu.Cost);
       }

@@ -325,7 +325,7 @@ namespace WellNavigator.Invoices
       descriptionColumn = excel.GetRange(1, "DescriptionColumn").Column;
 
       // main description
-      if (Operator.LogoImage != null)
+      if (Operator != null && Operator.LogoImage != null)
         excel.AddPicture(1, "LogoImage", Operator.LogoImage);
       excel.SetValue(1, "Rig.Name", (Rig != null) ? Rig.Name : "");
       excel.SetValue(1, "Well.Name", (Well != null) ? Well.Name : "");

@@ -98,6 +98,13 @@ namespace DevExpress.XtraEditors
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
 
+        /// <summary>An auto-sized group leaves room for its caption bar.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size s = base.GetPreferredSize(proposedSize);
+            return new Size(s.Width + 2, s.Height + CaptionHeight + 1);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

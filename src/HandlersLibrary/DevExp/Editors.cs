@@ -231,6 +231,16 @@ namespace HandlersLibrary.DevExp
         public override void SetEnabled(bool enabled)
         {
         }
+
+        /// <summary>
+        /// A caption does not change with the values, so a page may set it (with a currency) itself.
+        /// </summary>
+        public override bool ShowsCalculatedData { get { return false; } }
+
+        public override bool IsConcerned(DMObject aObject, string aCode)
+        {
+            return false;
+        }
     }
 
     /// <summary>

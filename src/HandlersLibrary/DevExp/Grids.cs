@@ -394,6 +394,8 @@ namespace HandlersLibrary.DevExp
                     continue;
                 row.Properties.FieldName = attribute.Code;
                 row.Properties.Caption = DevExpressUtils.GetCaption(Owner.DataManager, ParseSettings(row.Tag as string), attribute.Name, attribute.Domain);
+                if (attribute.Type == eAttributeType.Double && attribute.Domain != null)
+                    DevExpressUtils.FillFormat(row.Properties.Format, Owner.DataManager, attribute.Domain.ID);
                 if (attribute.Calculated)
                     row.Properties.ReadOnly = true;
             }

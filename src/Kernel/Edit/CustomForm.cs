@@ -404,6 +404,16 @@ namespace Kernel.Edit
         #endregion
 
         /// <summary>
+        /// A disposed form (e.g. the content of a closed dialog) no longer follows the data.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                DataManager = null;
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// A form of the type docked in the container: the one already there, or a new one
         /// initialised with the data manager. Other forms in the container are hidden.
         /// </summary>
