@@ -433,8 +433,11 @@ namespace HandlersLibrary.DevExp
             {
                 string code;
                 Kernel.Description.Attribute attribute = FindDescriptor(Owner.DataManager.DataModel, ParseName(row, out code), code) as Kernel.Description.Attribute;
-                if (attribute != null)
-                    row.Properties.Caption = DevExpressUtils.GetCaption(Owner.DataManager, ParseSettings(row.Tag as string), attribute.Name, attribute.Domain);
+                if (attribute == null)
+                    continue;
+                row.Properties.Caption = DevExpressUtils.GetCaption(Owner.DataManager, ParseSettings(row.Tag as string), attribute.Name, attribute.Domain);
+                if (attribute.Type == eAttributeType.Double && attribute.Domain != null)
+                    DevExpressUtils.FillFormat(row.Properties.Format, Owner.DataManager, attribute.Domain.ID);
             }
         }
 
