@@ -88,7 +88,7 @@ namespace WellNavigator.CommonControls
             this.tlp_RigActivity.RowCount = 3;
             this.tlp_RigActivity.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tlp_RigActivity.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tlp_RigActivity.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tlp_RigActivity.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlp_RigActivity.Size = new System.Drawing.Size(724, 594);
             this.tlp_RigActivity.TabIndex = 2;
             // 

@@ -27,7 +27,7 @@ using WellNavigator.LithologyComposition;
 using Kernel.Case;
 
 using FormWorks;
-using WellNavigator.DataModel;
+using DataModel;
 using Kernel.Data;
 using WellNavigator.Enumerable;
 using CalcLibrary;

@@ -213,5 +213,17 @@ namespace DataModel
         }
 
         public double? Bottom { get { return Top + (Length ?? 0); } }
+
+        /// <summary>
+        /// A casing string is made of casing pipes; drill, setting and cementing strings of the
+        /// other pipes (drill pipe, heavy weight, collars, tubing, downhole equipment).
+        /// </summary>
+        protected override DMLink CreateLink(RelationShip relation)
+        {
+            if (relation.Code == "PipesSection_Pipe")
+                return new ListLink(this, relation, () => DMUtil.List(DataManager.GetAllObjects(typeof(Pipe)).OfType<Pipe>()
+                    .Where(p => p.PipeType != null && (p.PipeType.ID == DMConstants.pipetype_id_Casing) == (Owner is CasingString))));
+            return base.CreateLink(relation);
+        }
     }
 }

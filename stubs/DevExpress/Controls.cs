@@ -35,7 +35,16 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return autoSizeMode; }
-            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+            set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; }
+        }
+
+        /// <summary>Vertical: the text wraps at the width the layout offers and the height follows.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Vertical) return base.GetPreferredSize(proposedSize);
+            int width = proposedSize.Width > 1 && proposedSize.Width < int.MaxValue ? proposedSize.Width : Width;
+            Size text = TextRenderer.MeasureText(Text, Font, new Size(Math.Max(1, width - Padding.Horizontal), int.MaxValue), TextFormatFlags.WordBreak);
+            return new Size(width, text.Height + Padding.Vertical);
         }
         public bool AllowHtmlString { get; set; }
         public string ToolTip { get { return ""; } set { BaseControl.SetToolTip(this, value); } }
@@ -94,6 +103,13 @@ namespace DevExpress.XtraEditors
                 int h = CaptionHeight;
                 return new Rectangle(r.X + 1, r.Y + h, Math.Max(0, r.Width - 2), Math.Max(0, r.Height - h - 1));
             }
+        }
+
+        /// <summary>An auto-sized group also holds its caption bar and side borders.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size size = base.GetPreferredSize(proposedSize);
+            return new Size(size.Width + 2, size.Height + CaptionHeight + 1);
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }

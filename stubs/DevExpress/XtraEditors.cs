@@ -574,6 +574,8 @@ namespace DevExpress.XtraEditors
             int width = Math.Max(Width, p.PopupWidth);
             int total = 0;
             foreach (LookUpColumnInfo c in cols) total += Math.Max(1, c.Width);
+            // A grid look-up shows its view's columns at their widths at least.
+            if (p is RepositoryItemGridLookUpEdit) width = Math.Max(width, total + 22);
             foreach (LookUpColumnInfo c in cols)
             {
                 var ch = lv.Columns.Add(c.Caption.Length > 0 ? c.Caption : c.FieldName, Math.Max(20, (width - 22) * Math.Max(1, c.Width) / total));

@@ -123,6 +123,8 @@ namespace DevExpress.XtraGrid
     {
         readonly GridControl grid;
         internal ViewRepositoryCollection(GridControl grid) { this.grid = grid; }
+        /// <summary>A view is in a grid's repository once (designers add the main view again).</summary>
+        protected override void InsertItem(int index, BaseView item) { if (!Contains(item)) base.InsertItem(index, item); }
         protected override void OnInserted(BaseView item) { if (item.GridControl == null) item.GridControl = grid; }
     }
 

@@ -190,10 +190,31 @@ namespace HandlersLibrary.DevExp
                     if (string.IsNullOrEmpty(lookUp.DisplayMember) && h.RelationShip.Entity_2.Attributes.Contains("Name"))
                         lookUp.DisplayMember = "Name";
                     lookUp.QueryPopUp += (sender, e) => FillCandidates(h, sender as LookUpEditBase);
+                    BindPopupColumns(lookUp as RepositoryItemGridLookUpEdit);
                 }
             }
             if (column.ColumnEdit != null)
                 DevExpressUtils.WireButtons(this, column.ColumnEdit);
+        }
+
+        /// <summary>
+        /// The columns of a grid look-up's popup view are bound by their names, as the grid's are,
+        /// to the attributes and links of the candidates.
+        /// </summary>
+        private void BindPopupColumns(RepositoryItemGridLookUpEdit lookUp)
+        {
+            if (lookUp == null)
+                return;
+            foreach (GridColumn column in lookUp.View.Columns)
+            {
+                string code;
+                CustomDescription d = FindDescriptor(Owner.DataManager.DataModel, ParseName(column, out code), code);
+                Kernel.Description.Attribute a = d as Kernel.Description.Attribute;
+                if (d != null)
+                    column.FieldName = d.Code;
+                if (a != null && a.Type == eAttributeType.Double && a.Domain != null)
+                    DevExpressUtils.FillFormat(column.DisplayFormat, Owner.DataManager, a.Domain.ID);
+            }
         }
 
         /// <summary>
