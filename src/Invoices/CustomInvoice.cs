@@ -37,9 +37,9 @@ namespace WellNavigator.Invoices
             {
                 excel.Connect(false);
 
-                // Templates must sit in an Invoices folder beside the executable; the path is
-                // built from StartupPath, not the working directory.
-                excel.OpenWorkbook(System.Windows.Forms.Application.StartupPath + "\\Invoices\\" + Template);
+                // Templates must sit in an Invoices folder beside the program; the path is
+                // built from the application's base folder, not the working directory.
+                excel.OpenWorkbook(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Invoices", Template));
 
                 InternalExport();
             }
