@@ -11,10 +11,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using Kernel.Action;
 using Kernel.Data;
 using Navigator;
-using WellNavigator.Actions;
 using WellNavigator.CommonControls;
 using WellNavigator.Invoices;
 using WellNavigator.Items;
@@ -101,28 +99,25 @@ namespace WellNavigator.Tests
         /// </summary>
         private void AddReports(ActualInterval ai)
         {
-            MudReport first = Report(ai, 1, 1);
-            Used(first, bentonite, 10);
-            Amount(first.RecievedProducts, 50);
-            MudReport second = Report(ai, 2, 1);
-            Used(second, bentonite, 6);
-            Used(second, soda, 2);
-            Amount(second.ReturnedProducts, 8);
+            MudReport first = Report(ai, 1), second = Report(ai, 2);
+            Row(first.Inventory, bentonite, sack).SetValue("Used", 10.0);
+            Row(first.RecievedProducts, mud, m3).SetValue("Quantity", 50.0);
+            Row(second.Inventory, bentonite, sack).SetValue("Used", 6.0);
+            Row(second.Inventory, soda, sack).SetValue("Used", 2.0);
+            Row(second.ReturnedProducts, mud, m3).SetValue("Quantity", 8.0);
             // The interval's lists as its reports give them, where the model does not yet keep
             // them in step with the reports.
             if (ai.UsedChemicals.Count == 0)
             {
-                Usage(ai.UsedChemicals, bentonite, sack, 16);
-                Usage(ai.UsedChemicals, soda, sack, 2);
-                Usage(ai.ReceivedMuds, mud, m3, 50);
-                Usage(ai.ReturneMuds, mud, m3, 8);
-                AdditionalChargeAmount days = (AdditionalChargeAmount)ai.AdditionalCosts.New();
-                days.AdditionalCharge = engineer;
-                days.Quantity = 2;
+                Row(ai.UsedChemicals, bentonite, sack).SetValue("Total", 16.0);
+                Row(ai.UsedChemicals, soda, sack).SetValue("Total", 2.0);
+                Row(ai.ReceivedMuds, mud, m3).SetValue("Total", 50.0);
+                Row(ai.ReturneMuds, mud, m3).SetValue("Total", 8.0);
+                Charge(ai.AdditionalCosts, 2);
             }
         }
 
-        private MudReport Report(ActualInterval ai, int day, double engineerDays)
+        private MudReport Report(ActualInterval ai, int day)
         {
             MudReport r = (MudReport)awd.MudReports.New();
             r.StartDate = new DateTime(2024, 3, day, 6, 0, 0);
@@ -131,52 +126,35 @@ namespace WellNavigator.Tests
             WorkDuration work = (WorkDuration)r.WorkDurations.New();
             work.GetLink("WorkDuration_Activity").Object = drilling;
             work.Duration = TimeSpan.FromHours(18);
-            AdditionalChargeAmount charge = (AdditionalChargeAmount)r.Childs("MudReport_AdditionalCosts").New();
-            charge.AdditionalCharge = engineer;
-            charge.Quantity = engineerDays;
+            Charge(r.Childs("MudReport_AdditionalCosts"), 1);
             return r;
         }
 
-        private void Used(MudReport r, Product product, double used)
+        private static ProductPackagePair Row(DMObjectList list, Product product, ProductPackage package)
         {
-            ProductSummary s = (ProductSummary)r.Inventory.New();
-            s.Product = product;
-            s.Package = sack;
-            s.Used = used;
+            ProductPackagePair row = (ProductPackagePair)list.New();
+            row.Product = product;
+            row.Package = package;
+            return row;
         }
 
-        private void Amount(DMObjectList amounts, double quantity)
+        private void Charge(DMObjectList list, double quantity)
         {
-            ProductAmount a = (ProductAmount)amounts.New();
-            a.Product = mud;
-            a.Package = m3;
-            a.Quantity = quantity;
-        }
-
-        private static void Usage(DMObjectList list, Product product, ProductPackage package, double total)
-        {
-            ProductUsage u = (ProductUsage)list.New();
-            u.Product = product;
-            u.Package = package;
-            u.Total = total;
+            AdditionalChargeAmount charge = (AdditionalChargeAmount)list.New();
+            charge.AdditionalCharge = engineer;
+            charge.Quantity = quantity;
         }
 
         #region Pages and dialogs
 
-        private static T Field<T>(object o, string name)
+        private static T Find<T>(Control root, string name)
         {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null)
-                    return (T)f.GetValue(o);
-            }
-            throw new ArgumentException(name);
+            return (T)(object)root.Controls.Find(name, true).Single();
         }
 
-        private static void Call(object o, string method)
+        private static void Call(object o, string handler)
         {
-            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
         }
 
         /// <summary>
@@ -194,28 +172,25 @@ namespace WellNavigator.Tests
             return form;
         }
 
-        private static ColumnView View(GridControl grid)
+        private static GridColumn Column(GridControl grid, string name)
         {
-            return (ColumnView)grid.MainView;
+            return ((ColumnView)grid.MainView).Columns.Cast<GridColumn>().Single(c => c.Name == name);
         }
 
-        private static GridColumn Column(ColumnView view, string name)
+        private static void Edit(GridControl grid, string column, object value)
         {
-            return view.Columns.Cast<GridColumn>().Single(c => c.Name == name);
-        }
-
-        private static void Edit(ColumnView view, string column, object value)
-        {
-            view.FocusedColumn = Column(view, column);
+            ColumnView view = (ColumnView)grid.MainView;
+            view.FocusedColumn = Column(grid, column);
             view.ShowEditor();
             view.ActiveEditor.EditValue = value;
             view.PostEditor();
             view.CloseEditor();
         }
 
-        private static string Cell(ColumnView view, string column)
+        private static string Cell(GridControl grid, string column)
         {
-            return view.GetRowCellDisplayText(view.FocusedRowHandle, Column(view, column));
+            ColumnView view = (ColumnView)grid.MainView;
+            return view.GetRowCellDisplayText(view.FocusedRowHandle, Column(grid, column));
         }
 
         /// <summary>
@@ -253,23 +228,23 @@ namespace WellNavigator.Tests
                 navItem_well_ActualIntervals page = new navItem_well_ActualIntervals();
                 using (Form form = Show(page))
                 {
-                    cc_ActualIntervals intervals = Field<cc_ActualIntervals>(page, "rshp_Well_AWD");
-                    GridControl grid = Field<GridControl>(intervals, "rshp_AWD_Intervals");
+                    cc_ActualIntervals intervals = Find<cc_ActualIntervals>(page, "rshp_Well_AWD");
+                    GridControl grid = Find<GridControl>(intervals, "rshp_AWD_Intervals");
                     grid.EmbeddedNavigator.DoClick(grid.EmbeddedNavigator.Buttons.Append);
-                    Edit(View(grid), "rshp_AI_WellSection", section);
-                    Edit(View(grid), "attr_ActualInterval_TopMD", 500.0);
-                    Edit(View(grid), "attr_ActualInterval_BottomMD", 1500.0);
+                    Edit(grid, "rshp_AI_WellSection", section);
+                    Edit(grid, "attr_ActualInterval_TopMD", 500.0);
+                    Edit(grid, "attr_ActualInterval_BottomMD", 1500.0);
                     ActualInterval ai = (ActualInterval)awd.Intervals.Single();
                     Assert.Equal(section, ai.WellSection);
 
                     AddReports(ai);
                     page.UpdateFormControls(null, EventArgs.Empty);
-                    Assert.Equal("1000.00", Cell(View(grid), "attr_ActualInterval_Progress"));
-                    Assert.Equal("6780.00", Cell(View(grid), "attr_ActualInterval_TotalCost"));
-                    cc_ActualInterval detail = Field<cc_ActualInterval>(intervals, "actualInterval");
+                    Assert.Equal("1000.00", Cell(grid, "attr_ActualInterval_Progress"));
+                    Assert.Equal("6780.00", Cell(grid, "attr_ActualInterval_TotalCost"));
+                    cc_ActualInterval detail = Find<cc_ActualInterval>(intervals, "actualInterval");
                     Assert.Same(ai, detail.Object);
-                    Assert.Equal("6180.00", ((TextEdit)detail.Controls.Find("attr1_ActualInterval_ProductsCost", true).Single()).EditValue);
-                    Assert.Equal("Mud cost (USD)", Field<LabelControl>(detail, "attr_ActualInterval_ProductsCost").Text);
+                    Assert.Equal("6180.00", Find<TextEdit>(detail, "attr1_ActualInterval_ProductsCost").EditValue);
+                    Assert.Equal("Mud cost (USD)", Find<LabelControl>(detail, "attr_ActualInterval_ProductsCost").Text);
                     Assert.Equal(1.5, ai.DrillingDuration);
                 }
             });
@@ -324,8 +299,8 @@ namespace WellNavigator.Tests
                 Answer(dialog =>
                 {
                     cc_ActualIntervals intervals = dialog.Controls.OfType<cc_ActualIntervals>().Single();
-                    focused = View(Field<GridControl>(intervals, "rshp_AWD_Intervals")).GetFocusedRow();
-                    shown = Field<cc_ActualInterval>(intervals, "actualInterval").Object;
+                    focused = ((ColumnView)Find<GridControl>(intervals, "rshp_AWD_Intervals").MainView).GetFocusedRow();
+                    shown = Find<cc_ActualInterval>(intervals, "actualInterval").Object;
                     dialog.Close();
                 });
                 frmActualIntervals.Execute(dm, awd, second);
@@ -350,11 +325,11 @@ namespace WellNavigator.Tests
                 navItem_well_Sections page = new navItem_well_Sections();
                 using (Form form = Show(page))
                 {
-                    GridControl grid = Field<GridControl>(page, "rshp_Well_WellSections");
+                    GridControl grid = Find<GridControl>(page, "rshp_Well_WellSections");
                     Assert.Equal(new[] { "311.15", "500.00", "1500.00", "244.50", "1490.00" },
-                        new[] { "func_HoleSize", "func_Top", "func_Bottom", "func_CasingOD", "func_CasingShoe" }.Select(c => Cell(View(grid), c)));
+                        new[] { "func_HoleSize", "func_Top", "func_Bottom", "func_CasingOD", "func_CasingShoe" }.Select(c => Cell(grid, c)));
                     grid.EmbeddedNavigator.DoClick(grid.EmbeddedNavigator.Buttons.Append);
-                    Edit(View(grid), "attr_WellSection_Name", "Production");
+                    Edit(grid, "attr_WellSection_Name", "Production");
                     Assert.Equal(new[] { "Intermediate", "Production" }, well.WellSections.OfType<WellSection>().Select(s => s.Name));
                 }
             });
@@ -369,12 +344,12 @@ namespace WellNavigator.Tests
                 navItem_well_Summary page = new navItem_well_Summary();
                 using (Form form = Show(page))
                 {
-                    cc_AWDSummary summary = Field<cc_AWDSummary>(page, "rshp_Well_AWD");
+                    cc_AWDSummary summary = Find<cc_AWDSummary>(page, "rshp_Well_AWD");
                     Assert.Same(awd, summary.Object);
-                    Assert.Equal("6780.00", ((TextEdit)summary.Controls.Find("attr_AWD_TotalCost", true).Single()).EditValue);
-                    Assert.Equal("1000.00", ((TextEdit)summary.Controls.Find("attr_AWD_LengthDrilled", true).Single()).EditValue);
-                    Assert.Equal("Total cost (USD)", summary.Controls.Find("attr1_AWD_TotalCost", true).Single().Text);
-                    Assert.Equal(1, View(Field<GridControl>(summary, "rshp_AWD_Intervals")).RowCount);
+                    Assert.Equal("6780.00", Find<TextEdit>(summary, "attr_AWD_TotalCost").EditValue);
+                    Assert.Equal("1000.00", Find<TextEdit>(summary, "attr_AWD_LengthDrilled").EditValue);
+                    Assert.Equal("Total cost (USD)", Find<Control>(summary, "attr1_AWD_TotalCost").Text);
+                    Assert.Equal(1, ((ColumnView)Find<GridControl>(summary, "rshp_AWD_Intervals").MainView).RowCount);
                 }
             });
         }
