@@ -16,7 +16,6 @@ namespace Drawing { }
 namespace FormWorks { }
 namespace HandlersLibrary.DevExp.RepositoryItems { }
 namespace IODFiles { }
-namespace Kernel.Action { }
 namespace Kernel.App { }
 namespace Kernel.Attributes { }
 namespace Kernel.Case { }
@@ -66,7 +65,6 @@ namespace Kernel.Users { }
 namespace Kernel.Utils { }
 namespace Kernel.Utils.Symmetric { }
 namespace KernelWin { }
-namespace KernelWin.Actions { }
 namespace KernelWin.Data { }
 namespace KernelWin.EntityPeek { }
 namespace KernelWin.classes { }
@@ -93,7 +91,6 @@ namespace WCore { }
 namespace WellNavigator.Classes.CustomFieldValues { }
 namespace WellNavigator.CommonForms { }
 namespace WellNavigator.CommonHandlers { }
-namespace WellNavigator.Comparision.Print { }
 namespace WellNavigator.CompositeForms { }
 namespace WellNavigator.DataFile { }
 namespace WellNavigator.Enumerable { }
@@ -109,5 +106,3 @@ namespace WellNavigator.Units.Formatting { }
 namespace WellNavigator.Wits.SuperDriller { }
 namespace WellReporting { }
 namespace WellReporting.Invoices { }
-namespace WellReporting.ReportsFilters { }
-namespace WellNavigator.Actions { }
