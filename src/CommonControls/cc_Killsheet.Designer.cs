@@ -260,6 +260,20 @@ namespace WellNavigator.CommonControls
             ((chartControl.Diagram as SwiftPlotDiagram).AxisY.Title).Text = $"Circulating pressure ({DataManager.GetMUAbreviation(DataModel.DMConstants.domain_Pressure)})";
         }
 
+        private long chartGeneration = -1;
+
+        /// <summary>
+        /// The chart follows the pressure schedule: it is drawn again after the data changed.
+        /// </summary>
+        protected override void UpdateCustomControls(object sender, System.EventArgs e) {
+            long now = DataModel.Generation.Of(DataManager);
+            if (Killsheet != null && now != chartGeneration) {
+                chartGeneration = now;
+                HandlersLibrary.hChartSeries.ConnectToDataSource(chartControl.Series["Standart"], Killsheet.DPPRecords, "Strokes", "CirculatingPressure");
+                HandlersLibrary.hChartSeries.ConnectToDataSource(chartControl.Series["Using deviations"], Killsheet.HERecords, "Strokes", "CirculatingPressure");
+            }
+        }
+
         private void gc_DMFC_Desc_Resize(object sender, System.EventArgs e) {
             ((tlp_DMFC_Desc).Height)++;
         }

@@ -67,6 +67,20 @@ namespace WellNavigator.CommonControls
 			}
 		}
 
+        /// <summary>
+        /// Choosing another kind of solids analysis brings its editor.
+        /// </summary>
+        protected override void UpdateCustomControls(object sender, EventArgs e)
+        {
+            MPWaterBase wb = Object as MPWaterBase;
+            CustomForm shown = null;
+            foreach (Control c in pSAContainer.Controls)
+                if (c.Visible && c is CustomForm)
+                    shown = (CustomForm)c;
+            if (wb != null && wb.SA != (shown == null ? null : shown.Object))
+                AfterReadObject();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

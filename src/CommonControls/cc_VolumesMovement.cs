@@ -43,6 +43,10 @@ namespace WellNavigator.CommonControls
 		private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraVerticalGrid.Rows.CategoryRow categoryRow1;
         /// <summary>
+        /// The unbound first row: the record headers (Daily, Accumulated).
+        /// </summary>
+        private DevExpress.XtraVerticalGrid.Rows.EditorRow row_Record;
+        /// <summary>
         /// Row names follow the attr_Entity_Attribute pattern, while the captions set below are
         /// separate text.
         /// </summary>
@@ -132,6 +136,10 @@ namespace WellNavigator.CommonControls
 		{
             this.rshp_MudReport_DailyVA = new DevExpress.XtraVerticalGrid.VGridControl();
             this.categoryRow1 = new DevExpress.XtraVerticalGrid.Rows.CategoryRow();
+            this.row_Record = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
+            this.row_Record.Name = "row_Record";
+            this.row_Record.Properties.ReadOnly = true;
+            this.row_Record.Properties.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.attr_VolumeAccounting_InitialVolume = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.attr_VolumeAccounting_TotalAdded = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.attr_VolumeAccounting_TotalLoss = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
@@ -185,6 +193,7 @@ namespace WellNavigator.CommonControls
             this.rshp_MudReport_DailyVA.RecordWidth = 150;
             this.rshp_MudReport_DailyVA.RowHeaderWidth = 200;
             this.rshp_MudReport_DailyVA.Rows.AddRange(new DevExpress.XtraVerticalGrid.Rows.BaseRow[] {
+            this.row_Record,
             this.categoryRow1,
             this.categoryRow2,
             this.categoryRow3});

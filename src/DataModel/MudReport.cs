@@ -728,8 +728,10 @@ namespace DataModel
 
         protected override DMLink CreateLink(RelationShip relation)
         {
+            // An optional pit left empty is the active system, so only the other pits are offered.
             if (relation.Entity_2.RealisationType == typeof(Pit))
-                return new ListLink(this, relation, () => PitComment.PitsOf(this));
+                return new ListLink(this, relation, () => relation.MandForEnt2 || PitComment.PitsOf(this) == null ? PitComment.PitsOf(this)
+                    : PitComment.PitsOf(this).Cast<Pit>().Where(p => !p.IsActiveSystem).ToList());
             return base.CreateLink(relation);
         }
     }

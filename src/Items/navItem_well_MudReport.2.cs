@@ -17,8 +17,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTab;
-using DMObjects = Core.Model.Objects;
-using DrillingModes = Core.Enums.DrillingModes;
 using ExcelAdapter;
 using Excel = Microsoft.Office.Interop.Excel;
 using IODFiles;
@@ -33,7 +31,6 @@ using Navigator;
 using Navigator.classes.HandleValues;
 using Navigator.Core.Objects;
 using Survey = WC3d;
-using Units = Core.Enums.Units;
 
 namespace WellNavigator.Items
 {

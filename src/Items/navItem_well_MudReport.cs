@@ -31,8 +31,6 @@ using DevExpress.XtraGrid.Exporter;
 using DevExpress.XtraReports.UI;
 using WellNavigator.Tools;
 
-using Element = Kernel.Description.Element;
-using Cell = Kernel.Description.Cell;
 using WellNavigator.Items;
 using HandlersLibrary;
 using Kernel.Tools;

@@ -376,7 +376,10 @@ namespace DevExpress.XtraEditors
                 Rectangle r = kv.Value;
                 bool enabled = eb.Enabled && Enabled;
                 ControlPaint.DrawButton(e.Graphics, r, !enabled ? ButtonState.Inactive : eb == pressed ? ButtonState.Pushed : ButtonState.Normal);
-                GlyphPainter.Draw(e.Graphics, r, eb.Kind, eb.Caption, eb.Image, Font, enabled);
+                // A button covering a hidden text editor, with neither caption nor picture, shows the editor's text.
+                string caption = eb.Caption.Length == 0 && eb.Image == null && eb.Kind == ButtonPredefines.Glyph
+                    && Properties.TextEditStyle == TextEditStyles.HideTextEditor ? Text : eb.Caption;
+                GlyphPainter.Draw(e.Graphics, r, eb.Kind, caption, eb.Image, Font, enabled);
             }
         }
 

@@ -160,12 +160,26 @@ namespace HandlersLibrary.DevExp
             }
         }
 
+        /// <summary>
+        /// A calculated attribute is shown only, unless its object's property can be set.
+        /// </summary>
+        private bool IsCalculated
+        {
+            get
+            {
+                if (!Attribute.Calculated)
+                    return false;
+                System.Reflection.PropertyInfo property = Object.GetType().GetProperty(Attribute.Code);
+                return property == null || !property.CanWrite;
+            }
+        }
+
         protected override void InternalObjectToControl()
         {
             if (Attribute == null)
                 return;
             Edit.EditValue = Value;
-            Edit.Properties.ReadOnly = Attribute.Calculated || Owner.ReadOnly;
+            Edit.Properties.ReadOnly = IsCalculated || Owner.ReadOnly;
             Edit.ErrorText = Object[Attribute.Code];
         }
 
@@ -177,7 +191,7 @@ namespace HandlersLibrary.DevExp
 
         private void Write()
         {
-            if (Reading || Owner.ReadingObject || Object == null || Attribute == null || Attribute.Calculated || Edit.Properties.ReadOnly)
+            if (Reading || Owner.ReadingObject || Object == null || Attribute == null || IsCalculated || Edit.Properties.ReadOnly)
                 return;
             if (Equals(Convert.ToString(Edit.EditValue), Convert.ToString(Value)))
                 return;

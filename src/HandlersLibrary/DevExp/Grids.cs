@@ -182,7 +182,8 @@ namespace HandlersLibrary.DevExp
                         lookUp.DataSource = new UnTypedBindingSource(h.RelationShip.Entity_2) { DataSource = Owner.DataManager.GetAllObjects(h.RelationShip.Entity_2) };
                     if (string.IsNullOrEmpty(lookUp.DisplayMember) && h.RelationShip.Entity_2.Attributes.Contains("Name"))
                         lookUp.DisplayMember = "Name";
-                    lookUp.QueryPopUp += (sender, e) => FillCandidates(h, sender as LookUpEditBase);
+                    BindingSource own = lookUp.DataSource as BindingSource;
+                    lookUp.QueryPopUp += (sender, e) => FillCandidates(h, sender as LookUpEditBase, own);
                 }
             }
             if (column.ColumnEdit != null)
@@ -197,8 +198,8 @@ namespace HandlersLibrary.DevExp
             string caption = h.Descriptor == null ? null : DevExpressUtils.GetCaption(Owner.DataManager, h.Settings, h.Descriptor.Name, h.Attribute == null ? null : h.Attribute.Domain);
             if (caption != null)
                 h.Column.Caption = caption;
-            if (h.Attribute != null && h.Attribute.Type == eAttributeType.Double && h.Attribute.Domain != null)
-                DevExpressUtils.FillFormat(h.Column.DisplayFormat, Owner.DataManager, h.Attribute.Domain.ID);
+            if (h.Attribute != null && h.Attribute.Type == eAttributeType.Double)
+                DevExpressUtils.FillFormat(h.Column.DisplayFormat, Owner.DataManager, h.Attribute.Domain == null ? 0 : h.Attribute.Domain.ID);
         }
 
         public override void OnUnitSystemChanged()
@@ -208,14 +209,15 @@ namespace HandlersLibrary.DevExp
         }
 
         /// <summary>
-        /// Before a look-up opens, it lists the candidates of the focused row's link.
+        /// Before a look-up opens, it lists the candidates of the focused row's link, unless the
+        /// page has given it a list of its own.
         /// </summary>
-        private void FillCandidates(hGridColumn column, LookUpEditBase edit)
+        private void FillCandidates(hGridColumn column, LookUpEditBase edit, BindingSource own)
         {
             DMObject row = View.GetFocusedRow() as DMObject;
             DMObject o = row == null ? null : column.GetObject(row);
             BindingSource source = edit == null ? null : edit.Properties.DataSource as BindingSource;
-            if (o != null && source != null)
+            if (o != null && source != null && source == own)
                 source.DataSource = o.GetLink(column.Code).GetList();
         }
 
@@ -405,6 +407,12 @@ namespace HandlersLibrary.DevExp
 
         public VGridControl VGridControl { get { return (VGridControl)Control; } }
 
+        /// <summary>
+        /// Rows of a function, or of an attribute of an object reached from the record by their
+        /// PathToObject, are unbound: their kind, code and path.
+        /// </summary>
+        private readonly Dictionary<BaseRow, string[]> unboundRows = new Dictionary<BaseRow, string[]>();
+
         protected override void InitializeComponent()
         {
             foreach (BaseRow row in AllRows(VGridControl.Rows))
@@ -412,13 +420,36 @@ namespace HandlersLibrary.DevExp
                 string code;
                 string kind = ParseName(row, out code);
                 Kernel.Description.Attribute attribute = FindDescriptor(Owner.DataManager.DataModel, kind, code) as Kernel.Description.Attribute;
-                if (attribute == null)
-                    continue;
-                row.Properties.FieldName = attribute.Code;
-                if (attribute.Calculated)
+                string path;
+                ParseSettings(row.Tag as string).TryGetValue("PathToObject", out path);
+                if (kind == "func" || attribute != null && path != null)
+                {
+                    unboundRows[row] = new[] { kind, attribute == null ? code : attribute.Code, path };
+                    row.Properties.FieldName = row.Name;
+                    row.Properties.UnboundType = UnboundColumnType.Object;
+                }
+                else if (attribute != null)
+                    row.Properties.FieldName = attribute.Code;
+                if (kind == "func" || attribute != null && attribute.Calculated)
                     row.Properties.ReadOnly = true;
             }
+            if (unboundRows.Count > 0)
+                VGridControl.CustomUnboundData += VGridControl_CustomUnboundData;
             OnUnitSystemChanged();
+        }
+
+        private void VGridControl_CustomUnboundData(object sender, DevExpress.XtraVerticalGrid.Events.CustomDataEventArgs e)
+        {
+            string[] row;
+            if (!unboundRows.TryGetValue(e.Row, out row))
+                return;
+            DMObject o = CustomForm.FollowPath(VGridControl.GetRecordObject(e.ListSourceRowIndex) as DMObject, row[2]);
+            if (o == null)
+                return;
+            if (e.IsGetData)
+                e.Value = row[0] == "func" ? Owner.GetFunctionValue(row[1], o) : DMPropertyDescriptor.GetProperties(o.Descriptor)[row[1]].GetValue(o);
+            else if (row[0] == "attr")
+                o.SetDisplayValue(row[1], e.Value);
         }
 
         public override void OnUnitSystemChanged()
@@ -427,8 +458,11 @@ namespace HandlersLibrary.DevExp
             {
                 string code;
                 Kernel.Description.Attribute attribute = FindDescriptor(Owner.DataManager.DataModel, ParseName(row, out code), code) as Kernel.Description.Attribute;
-                if (attribute != null)
-                    row.Properties.Caption = DevExpressUtils.GetCaption(Owner.DataManager, ParseSettings(row.Tag as string), attribute.Name, attribute.Domain);
+                if (attribute == null)
+                    continue;
+                row.Properties.Caption = DevExpressUtils.GetCaption(Owner.DataManager, ParseSettings(row.Tag as string), attribute.Name, attribute.Domain);
+                if (attribute.Type == eAttributeType.Double)
+                    DevExpressUtils.FillFormat(row.Properties.Format, Owner.DataManager, attribute.Domain == null ? 0 : attribute.Domain.ID);
             }
         }
 

@@ -338,8 +338,8 @@ namespace Kernel.Edit
                 }
                 SetEnableControls();
             }
-            foreach (CustomForm nested in nestedForms)
-                if (nested.Visible)
+            foreach (CustomForm nested in nestedForms.ToList())
+                if (nested.Visible && nested.Parent != null)
                     nested.UpdateFormControls(sender, e);
             UpdateCustomControls(sender, e);
         }
@@ -405,7 +405,8 @@ namespace Kernel.Edit
 
         /// <summary>
         /// A form of the type docked in the container: the one already there, or a new one
-        /// initialised with the data manager. Other forms in the container are hidden.
+        /// initialised with the data manager and nested in the form holding the container (which
+        /// refreshes it). Other forms in the container are hidden.
         /// </summary>
         public static CustomForm GetInstance(Control container, DataManager dm, Type formType, bool hideOthers, DockStyle dock)
         {
@@ -424,6 +425,14 @@ namespace Kernel.Edit
                 container.Controls.Add(form);
                 form.DataManager = dm;
                 form.ActivateForm();
+                CustomForm owner = container as CustomForm;
+                for (Control c = container.Parent; owner == null && c != null; c = c.Parent)
+                    owner = c as CustomForm;
+                if (owner != null)
+                {
+                    owner.nestedForms.Add(form);
+                    form.ReadOnly = owner.ReadOnly;
+                }
             }
             form.Visible = true;
             return form;
