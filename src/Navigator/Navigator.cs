@@ -81,7 +81,8 @@ namespace Navigator
             button.FlatAppearance.BorderSize = 0;
             button.Click += delegate { Navigator.ActiveItem = this; };
             panel.Controls.Add(button);
-            button.BringToFront();
+            // Docked first, so that a list the panel holds fills the room below it.
+            button.SendToBack();
             if (panel.Controls.Count == 1)
                 panel.Height = Math.Max(panel.Height, button.Height);
         }
