@@ -22,7 +22,6 @@ using Kernel;
 using Kernel.Data;
 using Kernel.Description;
 using Navigator;
-using Condition=Kernel.Condition;
 
 
 namespace WellNavigator.CommonControls

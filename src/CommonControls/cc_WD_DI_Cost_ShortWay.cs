@@ -5,7 +5,7 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes;
 
-using WellNavigator.DataModel;
+using DataModel;
 
 namespace WellNavigator.CommonControls
 {

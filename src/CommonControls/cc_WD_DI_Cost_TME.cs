@@ -3,6 +3,7 @@ using Navigator;
 using System.Windows.Forms;
 using DataModel;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Kernel.Exceptions;

@@ -251,10 +251,12 @@ namespace DataModel
         }
 
         /// <summary>
-        /// A mixing has base water, base oil for an oil-based interval, and a weighting material.
+        /// A mixing is to a final density and has base water, base oil for an oil-based interval,
+        /// and a weighting material.
         /// </summary>
         protected internal override void OnNew()
         {
+            MixingType = MixingType.Giving;
             DesignInterval di = GetParent("DesignInterval") as DesignInterval;
             if (di != null && di.FluidBase != null && di.FluidBase.IsOil)
                 Childs("FluidMixing_BaseOil").New();
@@ -334,6 +336,7 @@ namespace DataModel
 
         protected internal override void OnNew()
         {
+            MaintenanceType = MaintenanceType.PreMix;
             Childs("FluidMaintenance_WeightingMaterial").New();
         }
     }

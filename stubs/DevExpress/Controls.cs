@@ -40,6 +40,29 @@ namespace DevExpress.XtraEditors
         public bool AllowHtmlString { get; set; }
         public string ToolTip { get { return ""; } set { BaseControl.SetToolTip(this, value); } }
 
+        // A label sized horizontally keeps to one line whatever the room; one sized vertically keeps
+        // its width and is as high as its text wrapped to it.
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Vertical) return base.GetPreferredSize(Size.Empty);
+            return new Size(Width, TextRenderer.MeasureText(Text, Font, new Size(Math.Max(1, Width), int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical);
+        }
+
+        // A label sized vertically is as high as its wrapped text, a fixed one at least one line
+        // high (the stand-in's fonts are a little taller than the designer's); unless its parent
+        // gives it its height.
+        void FitHeight()
+        {
+            if (Width <= 0 || Dock == DockStyle.Fill || Dock == DockStyle.Left || Dock == DockStyle.Right || (Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == (AnchorStyles.Top | AnchorStyles.Bottom)) return;
+            int line = TextRenderer.MeasureText("Ag", Font).Height;
+            int h = autoSizeMode == LabelAutoSizeMode.Vertical ? GetPreferredSize(Size.Empty).Height : !AutoSize && Height < line ? line : Height;
+            if (h != Height) Height = h;
+        }
+
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
+
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -97,6 +120,13 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+
+        // An auto-sized group is as high as its content below the caption.
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size s = base.GetPreferredSize(proposedSize);
+            return new Size(s.Width, s.Height + CaptionHeight + 1);
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

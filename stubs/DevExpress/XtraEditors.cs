@@ -91,6 +91,7 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
             OnEditValueChanged();
             properties.RaiseEditValueChanged(this);
+            UpdateDisplay(); // the handlers may have changed what the display text shows
             return true;
         }
 
@@ -99,6 +100,8 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged() { }
         protected internal virtual void UpdateDisplay() { Invalidate(); }
+        // Refresh shows the display text again, as it may have changed with the data behind it.
+        public override void Refresh() { UpdateDisplay(); base.Refresh(); }
         protected internal virtual void OnPropertiesChanged() { UpdateDisplay(); }
 
         /// <summary>The text shown for the current value.</summary>
@@ -168,7 +171,7 @@ namespace DevExpress.XtraEditors
         {
             Controls.Add(box);
             box.TextChanged += (s, e) => { if (!updatingText) OnUserTextChanged(); };
-            box.Enter += (s, e) => { if (!userTyping) SetBoxText(Properties.FormatEditValue(EditValue), false); };
+            box.Enter += (s, e) => { if (!userTyping && !IsTextReadOnly) SetBoxText(Properties.FormatEditValue(EditValue), false); };
             box.Leave += (s, e) => UpdateDisplay();
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.KeyUp += (s, e) => OnKeyUp(e);

@@ -124,6 +124,8 @@ namespace DevExpress.XtraGrid
         readonly GridControl grid;
         internal ViewRepositoryCollection(GridControl grid) { this.grid = grid; }
         protected override void OnInserted(BaseView item) { if (item.GridControl == null) item.GridControl = grid; }
+        // A view is held once, though the designer adds the main view again.
+        protected override void InsertItem(int index, BaseView item) { if (!Contains(item)) base.InsertItem(index, item); }
     }
 
     public class GridLevelNode

@@ -100,12 +100,20 @@ namespace HandlersLibrary.DevExp
 
         internal static void WireButtons(CustomHandler handler, RepositoryItem item)
         {
+            WireButtons(handler.Owner, item);
+        }
+
+        /// <summary>
+        /// A click on an editor button that carries a command in its Tag goes to the form.
+        /// </summary>
+        internal static void WireButtons(CustomForm form, RepositoryItem item)
+        {
             RepositoryItemButtonEdit buttons = item as RepositoryItemButtonEdit;
             if (buttons != null)
                 buttons.ButtonClick += (sender, e) =>
                 {
                     if (e.Button.Tag is string)
-                        handler.Owner.ExecuteEditorButton(sender, e.Button);
+                        form.ExecuteEditorButton(sender, e.Button);
                 };
         }
     }
@@ -231,6 +239,11 @@ namespace HandlersLibrary.DevExp
         public override void SetEnabled(bool enabled)
         {
         }
+
+        /// <summary>
+        /// A label shows a caption, which no change of the data alters.
+        /// </summary>
+        public override bool ShowsCalculatedData { get { return false; } }
     }
 
     /// <summary>

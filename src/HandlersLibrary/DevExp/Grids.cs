@@ -114,6 +114,7 @@ namespace HandlersLibrary.DevExp
     {
         private readonly UnTypedBindingSource bindingSource;
         private readonly List<hGridColumn> columns = new List<hGridColumn>();
+        private readonly HashSet<RepositoryItem> wired = new HashSet<RepositoryItem>();
 
         public hGridControl(Control aControl, CustomForm aOwner)
             : base(aControl, aOwner)
@@ -144,6 +145,9 @@ namespace HandlersLibrary.DevExp
         {
             string code;
             string kind = ParseName(column, out code);
+            // The commands of the column's editor buttons go to the form, bound column or not.
+            if (column.ColumnEdit != null && wired.Add(column.ColumnEdit))
+                DevExpressUtils.WireButtons(Owner, column.ColumnEdit);
             if (kind == null)
                 return;
             hGridColumn h = new hGridColumn(column, this, kind, code, ParseSettings(column.Tag as string));
@@ -192,8 +196,6 @@ namespace HandlersLibrary.DevExp
                     lookUp.QueryPopUp += (sender, e) => FillCandidates(h, sender as LookUpEditBase);
                 }
             }
-            if (column.ColumnEdit != null)
-                DevExpressUtils.WireButtons(this, column.ColumnEdit);
         }
 
         /// <summary>
@@ -330,6 +332,8 @@ namespace HandlersLibrary.DevExp
                     continue;
                 column.FieldName = attribute.Code;
                 column.Caption = DevExpressUtils.GetCaption(Owner.DataManager, new Dictionary<string, string>(), attribute.Name, attribute.Domain);
+                if (attribute.Type == eAttributeType.Double && attribute.Domain != null)
+                    DevExpressUtils.FillFormat(column.Format, Owner.DataManager, attribute.Domain.ID);
                 if (attribute.Calculated)
                     column.OptionsColumn.AllowEdit = false;
             }

@@ -104,6 +104,7 @@ namespace Kernel.Edit
             if (initialized)
                 return;
             initialized = true;
+            StretchLastStrips(this);
             CreateHandlers(this);
             foreach (CustomHandler handler in handlers.ToList())
                 handler.Initialize();
@@ -121,6 +122,26 @@ namespace Kernel.Edit
             nested.Visible = true;
         }
 
+        /// <summary>
+        /// A table filling its parent whose rows (columns) all have a fixed or automatic size gives
+        /// the space left to its last row (column), as Windows Forms does on .NET and Mono does not.
+        /// </summary>
+        private static void StretchLastStrips(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                TableLayoutPanel table = control as TableLayoutPanel;
+                if (table != null && table.Dock == DockStyle.Fill)
+                {
+                    if (table.RowStyles.Count == table.RowCount && table.RowCount > 0 && table.RowStyles.Cast<RowStyle>().All(s => s.SizeType != SizeType.Percent))
+                        table.RowStyles[table.RowCount - 1] = new RowStyle(SizeType.Percent, 100);
+                    if (table.ColumnStyles.Count == table.ColumnCount && table.ColumnCount > 0 && table.ColumnStyles.Cast<ColumnStyle>().All(s => s.SizeType != SizeType.Percent))
+                        table.ColumnStyles[table.ColumnCount - 1] = new ColumnStyle(SizeType.Percent, 100);
+                }
+                StretchLastStrips(control);
+            }
+        }
+
         private void CreateHandlers(Control parent)
         {
             foreach (Control control in parent.Controls)
@@ -135,12 +156,11 @@ namespace Kernel.Edit
                         AddHandler(new hNestedForm(control, this));
                     continue;
                 }
-                if (kind != null)
-                {
-                    Type type = GetHandlerType(control);
-                    if (type != null)
-                        AddHandler((CustomHandler)Activator.CreateInstance(type, control, this));
-                }
+                Type type = kind == null ? null : GetHandlerType(control);
+                if (type != null)
+                    AddHandler((CustomHandler)Activator.CreateInstance(type, control, this));
+                else if (control is BaseEdit)
+                    DevExpressUtils.WireButtons(this, ((BaseEdit)control).Properties);
                 CreateHandlers(control);
             }
         }
@@ -246,13 +266,16 @@ namespace Kernel.Edit
 
         private void SetEnableControls()
         {
-            bool enabled = fObject != null && !readOnly;
             foreach (CustomHandler handler in handlers)
-            {
-                handler.SetEnabled(enabled && handler.Object != null);
-                if (handler.Control != null)
-                    CustomSetEnableControls(enabled, handler.Control);
-            }
+                EnableHandler(handler);
+        }
+
+        internal void EnableHandler(CustomHandler handler)
+        {
+            bool enabled = fObject != null && !readOnly;
+            handler.SetEnabled(enabled && handler.Object != null);
+            if (handler.Control != null)
+                CustomSetEnableControls(enabled, handler.Control);
         }
 
         protected virtual void AfterReadObject()
@@ -322,7 +345,8 @@ namespace Kernel.Edit
 
         /// <summary>
         /// Called when the application is idle: after a change, the controls that show calculated
-        /// values and the paths to other objects are read again.
+        /// values and the paths to other objects are read again, and the page's own view is
+        /// brought up to date as after reading its object.
         /// </summary>
         public void UpdateFormControls(object sender, EventArgs e)
         {
@@ -337,6 +361,9 @@ namespace Kernel.Edit
                         handler.RefreshData();
                 }
                 SetEnableControls();
+                // What the page shows besides its handlers (captions, totals, tabs) follows too.
+                if (fObject != null)
+                    AfterReadObject();
             }
             foreach (CustomForm nested in nestedForms)
                 if (nested.Visible)

@@ -99,10 +99,16 @@ namespace Kernel.Edit
         }
 
         /// <summary>
-        /// Re-reads the object into the control.
+        /// Finds the object again (a page's own object for the control, or along PathToObject)
+        /// and reads it into the control.
         /// </summary>
         public void ObjectToControl()
         {
+            if (Owner.Initialized && Owner.Handlers.Contains(this))
+            {
+                Owner.ResolveObject(this);
+                Owner.EnableHandler(this);
+            }
             Reading = true;
             try
             {
@@ -177,7 +183,8 @@ namespace Kernel.Edit
         #region Names and settings
 
         /// <summary>
-        /// Parses "key=value;key=value"; parts without '=' are ignored.
+        /// Parses "key=value;key=value"; parts without '=' are ignored, a value in double quotes
+        /// is taken as it is between them (Caption=" ").
         /// </summary>
         public static Dictionary<string, string> ParseSettings(string tag)
         {
@@ -185,8 +192,12 @@ namespace Kernel.Edit
             foreach (string part in (tag ?? "").Split(';'))
             {
                 int i = part.IndexOf('=');
-                if (i > 0)
-                    settings[part.Substring(0, i).Trim()] = part.Substring(i + 1).Trim();
+                if (i <= 0)
+                    continue;
+                string value = part.Substring(i + 1).Trim();
+                if (value.Length >= 2 && value[0] == '"' && value[value.Length - 1] == '"')
+                    value = value.Substring(1, value.Length - 2);
+                settings[part.Substring(0, i).Trim()] = value;
             }
             return settings;
         }
