@@ -379,7 +379,11 @@ namespace DevExpress.XtraEditors
                 Rectangle r = kv.Value;
                 bool enabled = eb.Enabled && Enabled;
                 ControlPaint.DrawButton(e.Graphics, r, !enabled ? ButtonState.Inactive : eb == pressed ? ButtonState.Pushed : ButtonState.Normal);
-                GlyphPainter.Draw(e.Graphics, r, eb.Kind, eb.Caption, eb.Image, Font, enabled);
+                // A glyph button whose image is missing shows the hidden text, or an ellipsis.
+                string caption = eb.Caption;
+                if (eb.Kind == ButtonPredefines.Glyph && eb.Image == null && caption.Length == 0)
+                    caption = Properties.TextEditStyle == TextEditStyles.HideTextEditor ? DisplayText : "...";
+                GlyphPainter.Draw(e.Graphics, r, eb.Kind, caption, eb.Image, Font, enabled);
             }
         }
 
