@@ -91,6 +91,7 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
             OnEditValueChanged();
             properties.RaiseEditValueChanged(this);
+            UpdateDisplay(); // the handlers may have changed what the display text shows
             return true;
         }
 
@@ -99,6 +100,8 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged() { }
         protected internal virtual void UpdateDisplay() { Invalidate(); }
+        // Refresh shows the display text again, as it may have changed with the data behind it.
+        public override void Refresh() { UpdateDisplay(); base.Refresh(); }
         protected internal virtual void OnPropertiesChanged() { UpdateDisplay(); }
 
         /// <summary>The text shown for the current value.</summary>
@@ -168,7 +171,7 @@ namespace DevExpress.XtraEditors
         {
             Controls.Add(box);
             box.TextChanged += (s, e) => { if (!updatingText) OnUserTextChanged(); };
-            box.Enter += (s, e) => { if (!userTyping) SetBoxText(Properties.FormatEditValue(EditValue), false); };
+            box.Enter += (s, e) => { if (!userTyping && !IsTextReadOnly) SetBoxText(Properties.FormatEditValue(EditValue), false); };
             box.Leave += (s, e) => UpdateDisplay();
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.KeyUp += (s, e) => OnKeyUp(e);
@@ -376,9 +379,10 @@ namespace DevExpress.XtraEditors
                 Rectangle r = kv.Value;
                 bool enabled = eb.Enabled && Enabled;
                 ControlPaint.DrawButton(e.Graphics, r, !enabled ? ButtonState.Inactive : eb == pressed ? ButtonState.Pushed : ButtonState.Normal);
-                // A button covering a hidden text editor, with neither caption nor picture, shows the editor's text.
-                string caption = eb.Caption.Length == 0 && eb.Image == null && eb.Kind == ButtonPredefines.Glyph
-                    && Properties.TextEditStyle == TextEditStyles.HideTextEditor ? Text : eb.Caption;
+                // A glyph button whose image is missing shows the hidden text, or an ellipsis.
+                string caption = eb.Caption;
+                if (eb.Kind == ButtonPredefines.Glyph && eb.Image == null && caption.Length == 0)
+                    caption = Properties.TextEditStyle == TextEditStyles.HideTextEditor ? DisplayText : "...";
                 GlyphPainter.Draw(e.Graphics, r, eb.Kind, caption, eb.Image, Font, enabled);
             }
         }

@@ -115,6 +115,7 @@ namespace HandlersLibrary.DevExp
     {
         private readonly UnTypedBindingSource bindingSource;
         private readonly List<hGridColumn> columns = new List<hGridColumn>();
+        private readonly HashSet<RepositoryItem> wired = new HashSet<RepositoryItem>();
 
         public hGridControl(Control aControl, CustomForm aOwner)
             : base(aControl, aOwner)
@@ -145,6 +146,9 @@ namespace HandlersLibrary.DevExp
         {
             string code;
             string kind = ParseName(column, out code);
+            // The commands of the column's editor buttons go to the form, bound column or not.
+            if (column.ColumnEdit != null && wired.Add(column.ColumnEdit))
+                DevExpressUtils.WireButtons(Owner, column.ColumnEdit);
             if (kind == null || column.Tag is hGridColumn)
                 return;
             hGridColumn h = new hGridColumn(column, this, kind, code, ParseSettings(column.Tag as string));
@@ -188,8 +192,6 @@ namespace HandlersLibrary.DevExp
                     BindPopupColumns(lookUp as RepositoryItemGridLookUpEdit);
                 }
             }
-            if (column.ColumnEdit != null)
-                DevExpressUtils.WireButtons(this, column.ColumnEdit);
         }
 
         /// <summary>
@@ -384,8 +386,11 @@ namespace HandlersLibrary.DevExp
             {
                 string code;
                 Kernel.Description.Attribute attribute = FindDescriptor(Owner.DataManager.DataModel, ParseName(column, out code), code) as Kernel.Description.Attribute;
-                if (attribute != null)
-                    column.Caption = DevExpressUtils.GetCaption(Owner.DataManager, new Dictionary<string, string>(), attribute.Name, attribute.Domain);
+                if (attribute == null)
+                    continue;
+                column.Caption = DevExpressUtils.GetCaption(Owner.DataManager, new Dictionary<string, string>(), attribute.Name, attribute.Domain);
+                if (attribute.Type == eAttributeType.Double && attribute.Domain != null)
+                    DevExpressUtils.FillFormat(column.Format, Owner.DataManager, attribute.Domain.ID);
             }
         }
 
