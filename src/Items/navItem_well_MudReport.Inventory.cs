@@ -54,22 +54,20 @@ namespace WellNavigator.Items
         /// The final stock of the previous well's last report becomes the products received in
         /// the first report of this well.
         /// </summary>
-        internal static int LoadInventoryFromPreviousWell(MudReport aReport, Well aPrevious)
+        internal static void LoadInventoryFromPreviousWell(MudReport aReport, Well aPrevious)
         {
             MudReport last = (MudReport)aPrevious.AWD.MudReports.Last;
-            return (int)aReport.DataManager.ExecuteActionAsGroup(delegate
+            aReport.DataManager.ExecuteActionAsGroup(delegate
             {
-                int count = 0;
                 foreach (ProductSummary item in last.Inventory.OfType<ProductSummary>().Where(i => i.Product != null && i.Stock > 0))
                 {
                     ProductAmount amount = (ProductAmount)aReport.RecievedProducts.New();
                     amount.Product = item.Product;
                     amount.Package = item.Package;
                     amount.Quantity = item.Stock;
-                    count++;
                 }
                 AddMissingInventoryItems(aReport);
-                return count;
+                return null;
             }, null, "Load the previous well's final stock");
         }
 
@@ -84,12 +82,10 @@ namespace WellNavigator.Items
                 Well previous = FindPreviousWell(MudReport.AWD.Well, MudReport.StartDate);
                 if (previous == null)
                 {
-                    MessageBox.Show("No earlier well of the same representative office and oil field has mud reports.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(this, "No earlier well of the same representative office and oil field has mud reports.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                int count = LoadInventoryFromPreviousWell(MudReport, previous);
-                MessageBox.Show(string.Format("{0} products of the final stock of the well '{1}' were added to the received products.", count, previous.Name),
-                    Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                LoadInventoryFromPreviousWell(MudReport, previous);
             }
             catch (Exception ex)
             {
