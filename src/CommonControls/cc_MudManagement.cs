@@ -111,13 +111,14 @@ namespace WellNavigator.CommonControls
         {
             if (pitInfo.Object != selectedPit)
                 pitInfo.Object = selectedPit;
-            btnDeletePit.Enabled = btnAddPit.Enabled = !ReadOnly;
             SyncTanks();
             ShowOperation();
         }
 
         protected override void UpdateCustomControls(object sender, EventArgs e)
         {
+            btnAddPit.Enabled = Object != null && !ReadOnly;
+            btnDeletePit.Enabled = btnAddPit.Enabled && selectedPit != null && !selectedPit.IsActiveSystem;
             if (Object == null)
             {
                 if (flp_Tanks.Controls.Count > 0)
@@ -128,7 +129,6 @@ namespace WellNavigator.CommonControls
                 ReadObject();
             else
                 SyncTanks();
-            btnDeletePit.Enabled = !ReadOnly && selectedPit != null && !selectedPit.IsActiveSystem;
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace WellNavigator.CommonControls
         {
             if (selectedPit == null || selectedPit.IsActiveSystem)
                 return;
-            if (MessageBox.Show(string.Format("Delete the pit '{0}'?", selectedPit.Name), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (MessageBox.Show(this, string.Format("Delete the pit '{0}'?", selectedPit.Name), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             selectedPit.Delete();
             SelectedPit = null;

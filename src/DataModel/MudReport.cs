@@ -781,6 +781,21 @@ namespace DataModel
     {
         public Pit Pit { get { return this.Link<Pit>("MAPitStatusChange_Pit"); } set { GetLink("MAPitStatusChange_Pit").Object = value; } }
         public PitStatus NewStatus { get { return this.Link<PitStatus>("MAPitStatusChange_NewStatus"); } set { GetLink("MAPitStatusChange_NewStatus").Object = value; } }
+
+        /// <summary>
+        /// The pit's status before this change: the new status of its change before, or else its
+        /// status at the start of the report.
+        /// </summary>
+        public PitStatus OldStatus
+        {
+            get
+            {
+                MudReport report = GetParent("MudReport") as MudReport;
+                MAPitStatusChange before = report == null || Pit == null ? null : report.MudOperations.OfType<MAPitStatusChange>()
+                    .Where(o => o.Pit == Pit).OrderBy(o => o.Time).ThenBy(o => o.Index).TakeWhile(o => o != this).LastOrDefault();
+                return before != null ? before.NewStatus : Pit == null ? null : Pit.Status;
+            }
+        }
     }
 
     /// <summary>

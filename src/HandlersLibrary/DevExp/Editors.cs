@@ -273,6 +273,14 @@ namespace HandlersLibrary.DevExp
         {
             ((BaseEdit)Control).EditValue = null;
         }
+
+        /// <summary>
+        /// A relationship its object computes is read again after any change.
+        /// </summary>
+        public override bool ShowsCalculatedData
+        {
+            get { return RelationShip != null && RelationShip.Property != null || base.ShowsCalculatedData; }
+        }
     }
 
     /// <summary>
