@@ -102,6 +102,12 @@ namespace WellNavigator
                 Text = caption;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            Application.Idle -= Application_Idle;
+            base.Dispose(disposing);
+        }
+
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (wellNavigator.Connected && !wellNavigator.CanChangeOpenedWell("Exit"))
@@ -109,7 +115,6 @@ namespace WellNavigator
                 e.Cancel = true;
                 return;
             }
-            Application.Idle -= Application_Idle;
             wellNavigator.SaveNavItemsSettings();
         }
     }

@@ -94,9 +94,7 @@ namespace WellNavigator.Tests
 
             public void Idle()
             {
-                Application.DoEvents();
-                Application.RaiseIdle(EventArgs.Empty);
-                Application.DoEvents();
+                TestSupport.Idle(Form);
             }
 
             public T Find<T>(string name, Control root = null) where T : Control

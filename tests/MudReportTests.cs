@@ -26,11 +26,11 @@ namespace WellNavigator.Tests
     /// </summary>
     public class MudReportTests
     {
+        private static frmMain current;
+
         private static void Idle()
         {
-            Application.DoEvents();
-            Application.RaiseIdle(EventArgs.Empty);
-            Application.DoEvents();
+            TestSupport.Idle(current);
         }
 
         private static T Find<T>(Control root, string name) where T : Control
@@ -82,7 +82,7 @@ namespace WellNavigator.Tests
         {
             TestSupport.OnUIThread(() =>
             {
-                using (frmMain main = new frmMain(WDP.WDP_AWD))
+                using (frmMain main = current = new frmMain(WDP.WDP_AWD))
                 {
                     main.Show();
                     DataManager dm = TestSupport.Connect(main.WellNavigator.DM, true);

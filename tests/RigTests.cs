@@ -37,7 +37,7 @@ namespace WellNavigator.Tests
         {
             TestSupport.OnUIThread(() =>
             {
-                using (frmMain main = new frmMain(wdp))
+                using (frmMain main = current = new frmMain(wdp))
                 {
                     main.Show();
                     Well well = (Well)main.WellNavigator.DM.GetObjects("DM_Wells").New();
@@ -64,10 +64,11 @@ namespace WellNavigator.Tests
         /// <summary>
         /// Lets the window work as between two user actions (the forms refresh when idle).
         /// </summary>
+        private static frmMain current;
+
         private static void Idle()
         {
-            Application.DoEvents();
-            Application.RaiseIdle(EventArgs.Empty);
+            TestSupport.Idle(current);
         }
 
         private static void AppendRow(GridControl grid, params object[] columnsAndValues)

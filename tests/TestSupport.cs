@@ -124,6 +124,20 @@ namespace WellNavigator.Tests
         }
 
         /// <summary>
+        /// Lets the main window work as between two user actions: its idle work (the navigator's
+        /// and the window's) runs, and not that of windows of earlier tests, which stay subscribed
+        /// to the application's idle event.
+        /// </summary>
+        public static void Idle(frmMain main)
+        {
+            Application.DoEvents();
+            foreach (object target in new object[] { main.WellNavigator, main })
+                foreach (MethodInfo m in target.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).Where(m => m.Name == "event_UpdateControls" || m.Name == "Application_Idle"))
+                    m.Invoke(target, new object[] { main, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Runs the action on a single-threaded apartment thread, as the program's UI runs.
         /// </summary>
         public static void OnUIThread(Action action)

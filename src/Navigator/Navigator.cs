@@ -313,6 +313,9 @@ namespace Navigator
 
         public void UpdateCustomControls(object sender, EventArgs e)
         {
+            // A navigator whose window is closed does no more idle work.
+            if (IsDisposed)
+                return;
             TreeItems.UpdateCustomControls(sender, e);
             if (activeItem != null && activeItem.Form != null)
                 activeItem.Form.UpdateFormControls(sender, e);

@@ -345,6 +345,9 @@ namespace Kernel.Edit
         /// </summary>
         public void UpdateFormControls(object sender, EventArgs e)
         {
+            // A closed form has nothing to show.
+            if (IsDisposed || DataManager == null)
+                return;
             if (refreshPending && AutoRefresh && initialized)
             {
                 refreshPending = false;
