@@ -60,6 +60,14 @@ namespace WellNavigator
             miMeasureUnits = Add(references, "&Measure units...", delegate { wellNavigator.ExecuteMeasureUnits(); });
             miUnitsConverter = Add(references, "Units &converter...", delegate { wellNavigator.ExecuteUnitsConverter(); });
             miOffices = Add(references, "Representative &offices...", delegate { wellNavigator.ExecuteRepresentativeOffices(); });
+            // The data manager has changes only while a well is open: what a reference dialog
+            // changed without one is saved when the dialog closes.
+            foreach (ToolStripItem item in references.DropDownItems)
+                item.Click += delegate
+                {
+                    if (wellNavigator.Well == null && wellNavigator.Changed)
+                        wellNavigator.DM.Save();
+                };
 
             menu.Items.AddRange(new ToolStripItem[] { database, well, references });
 

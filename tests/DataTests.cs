@@ -18,7 +18,7 @@ namespace WellNavigator.Tests
         public void ConnectingBringsAnEmptyDatabaseUpToDateAndRefusesANewerOne()
         {
             DataManager dm = TestSupport.Connect(true);
-            Assert.Equal(2L, Convert.ToInt64(dm.DataSource.ExecuteScalar("SELECT MAX(Version) FROM dm_version")));
+            Assert.Equal(3L, Convert.ToInt64(dm.DataSource.ExecuteScalar("SELECT MAX(Version) FROM dm_version")));
             Assert.True(dm.GetObjects("DM_UnitSystems").Count >= 2);
             Assert.NotNull(dm.GetObject(DMConstants.fbt_Oil));
 
@@ -128,6 +128,18 @@ namespace WellNavigator.Tests
                     Assert.Equal(count + 1, dm.Modifications.Count);
                 }
             });
+        }
+
+        [Fact]
+        public void TwoProgramsOnOneDatabaseKeepEachOthersNewWells()
+        {
+            DataManager first = TestSupport.Connect(true), second = TestSupport.Connect(false);
+            foreach (DataManager dm in new[] { first, second, first })
+            {
+                dm.GetObjects("DM_Wells").New();
+                dm.Save();
+            }
+            Assert.Equal(3, TestSupport.Connect(false).GetObjects("DM_Wells").Count);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DataModel;
 using DatabaseUpdate;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using Kernel.Data;
 using Navigator;
 using Xunit;
@@ -59,6 +60,40 @@ namespace WellNavigator.Tests
 
                     navigator.DM.DataSource.Connected = false;
                     form.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void TheStateDialogOpensOnTheOfficesCountryAndTheLookUpOffersWhatItAdded()
+        {
+            TestSupport.OnUIThread(() =>
+            {
+                using (frmMain form = new frmMain(WDP.WDP_AWD))
+                {
+                    form.Show();
+                    DataManager dm = TestSupport.Connect(form.WellNavigator.DM, true);
+                    DMObject country = dm.GetObjects("Country").Last;
+                    DMObject office = dm.GetObject(DMConstants.ot_RepresentativeOffice).Childs("OrganizationType_Organizations").New();
+                    office.GetLink("Organization_Country").Object = country;
+                    Well well = (Well)dm.GetObjects("DM_Wells").New();
+                    well.GetLink("Well_RepresentativeOffice").Object = office;
+                    form.WellNavigator.Well = well;
+                    form.WellNavigator.Navigator.ActiveItem = form.WellNavigator.Navigator.Items[0];
+                    Application.DoEvents();
+                    LookUpEdit state = (LookUpEdit)TestSupport.Find(form, "rshpLe_Well_State");
+                    string owner = null;
+                    Timer timer = TestSupport.AnswerDialogs(dialog =>
+                    {
+                        owner = TestSupport.Find(dialog, "Owner").Text;
+                        ((Button)TestSupport.Find(dialog, "Add")).PerformClick();
+                        ((Button)TestSupport.Find(dialog, "OK")).PerformClick();
+                        return true;
+                    });
+                    try { state.PerformClick(state.Properties.Buttons.Cast<EditorButton>().First(b => (string)b.Tag == "Execute_References")); }
+                    finally { timer.Stop(); }
+                    Assert.Equal(country.ToString(), owner);
+                    Assert.Contains(country.Childs("Country_States").Last, ((BindingSource)state.Properties.DataSource).Cast<object>());
                 }
             });
         }

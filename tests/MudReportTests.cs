@@ -243,6 +243,21 @@ namespace WellNavigator.Tests
         }
 
         [Fact]
+        public void TheRigActivityListOffersARunAddedAfterTheCheckpointWasRead()
+        {
+            OnReport(null, (page, report) =>
+            {
+                Control cp = DataAtReportTime(page);
+                RigActivity run = RigActivity.NewBitRun(report.DataManager, report.AWD);
+                Idle();
+                ComboBoxEdit activity = Find<ComboBoxEdit>(cp, "rshpCbe_Checkpoint_CurrentRA");
+                activity.ShowPopup();
+                activity.CancelPopup();
+                Assert.Contains(run, activity.Properties.Items.Cast<object>());
+            });
+        }
+
+        [Fact]
         public void KillSheetFollowsTheShutInPressureAndDrawsTheSchedule()
         {
             OnReport(null, (page, report) =>

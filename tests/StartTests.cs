@@ -23,5 +23,25 @@ namespace WellNavigator.Tests
                 }
             });
         }
+
+        [Fact]
+        public void AGroupShowsItsButtonsWhileItIsExpanded()
+        {
+            TestSupport.OnUIThread(() =>
+            {
+                using (frmMain form = new frmMain(WDP.WDP_AWD))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    DevExpress.XtraNavBar.NavBarGroup group = ((DevExpress.XtraNavBar.NavBarControl)TestSupport.Find(form, "nbc_Activities")).Groups[0];
+                    Button rig = form.WellNavigator.Navigator.Items.First(b => b.Caption == "Rig Description").Button;
+                    Assert.False(rig.Visible);
+                    group.Expanded = true;
+                    Assert.True(rig.Visible);
+                    group.Expanded = false;
+                    Assert.False(rig.Visible);
+                }
+            });
+        }
     }
 }

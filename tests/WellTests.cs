@@ -165,5 +165,28 @@ namespace WellNavigator.Tests
                 Assert.Empty(TestSupport.Connect(false).GetObjects("DM_Wells"));
             });
         }
+
+        [Fact]
+        public void WhatAReferenceDialogChangesWithNoWellOpenIsSaved()
+        {
+            TestSupport.OnUIThread(() =>
+            {
+                using (frmMain main = new frmMain(WDP.WDP_AWD))
+                {
+                    main.Show();
+                    int countries = TestSupport.Connect(main.WellNavigator.DM, true).GetObjects("Country").Count;
+                    Timer timer = TestSupport.AnswerDialogs(form =>
+                    {
+                        ((Button)TestSupport.Find(form, "Add")).PerformClick();
+                        ((Button)TestSupport.Find(form, "OK")).PerformClick();
+                        return true;
+                    });
+                    try { ((ToolStripMenuItem)main.MainMenuStrip.Items[2]).DropDownItems["miReferences"].PerformClick(); }
+                    finally { timer.Stop(); }
+                    Assert.False(main.WellNavigator.Changed);
+                    Assert.Equal(countries + 1, TestSupport.Connect(false).GetObjects("Country").Count);
+                }
+            });
+        }
     }
 }

@@ -23,7 +23,10 @@ namespace DataModel
         public Concession Concession { get { return this.Link<Concession>("Well_Concession"); } }
         public OilField OilField { get { return this.Link<OilField>("Well_OilField"); } }
         public Location Location { get { return this.Link<Location>("Well_Location"); } }
-        public Country Country { get { return State == null ? null : State.Country; } }
+        /// <summary>
+        /// The state's country; without a state, that of the well's representative office.
+        /// </summary>
+        public Country Country { get { return State != null ? State.Country : RepresentativeOffice != null ? RepresentativeOffice.Country : null; } }
         public Organization RepresentativeOffice { get { return this.Link<Organization>("Well_RepresentativeOffice"); } }
         public Warehouse Warehouse { get { return this.Link<Warehouse>("Well_Warehouse"); } }
         public Employee RegionalRepresentative { get { return this.Link<Employee>("Well_RegionalRepresentative"); } }

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraEditors;
+using DevExpress.XtraNavBar;
 using Kernel.Data;
 using Kernel.Edit;
 
@@ -235,6 +236,24 @@ namespace Navigator
                 settings.TryGetValue("Caption", out text);
                 panel.Tag = new NavButton(this, panel, text, image, settings["Control"]);
             }
+
+            // A nav-bar group names in its Tag the panel that holds its buttons; the panel is shown
+            // while the group is expanded.
+            foreach (NavBarControl bar in Descendants(treeItems.ItemsControl()).OfType<NavBarControl>().ToList())
+            {
+                foreach (NavBarGroup group in bar.Groups)
+                    ShowGroupPanel(group);
+                bar.GroupExpanded += delegate(object sender, NavBarGroupEventArgs e) { ShowGroupPanel(e.Group); };
+                bar.GroupCollapsed += delegate(object sender, NavBarGroupEventArgs e) { ShowGroupPanel(e.Group); };
+            }
+        }
+
+        private void ShowGroupPanel(NavBarGroup group)
+        {
+            string name = group.Tag as string;
+            if (!string.IsNullOrEmpty(name))
+                foreach (Control panel in TreeItems.ItemsControl().Controls.Find(name, true))
+                    panel.Visible = group.Expanded;
         }
 
         private static IEnumerable<Control> Descendants(Control control)

@@ -148,6 +148,8 @@ namespace Navigator
                     DoExecuteReferences(sender, ref handled);
                     if (!handled)
                         ExecuteLinkDialog(sender, false);
+                    else
+                        RefreshEditor(sender);
                     break;
                 case "Show_References_Object":
                     ExecuteLinkDialog(sender, false);
@@ -156,6 +158,8 @@ namespace Navigator
                     DoExecuteRepresentativeOffices(sender, ref handled);
                     if (!handled)
                         ExecuteLinkDialog(sender, true);
+                    else
+                        RefreshEditor(sender);
                     break;
                 case "Execute_UnitSystems":
                     UnitSystems.fUnitSystems.Execute(DataManager, null);
@@ -218,6 +222,16 @@ namespace Navigator
             else
                 References.fReferences.Execute(DataManager, type, current);
             handler.RefreshData();
+        }
+
+        /// <summary>
+        /// Reads the editor's object and list again, e.g. after the page's own dialog added to it.
+        /// </summary>
+        private void RefreshEditor(object sender)
+        {
+            CustomHandler handler = GetEditorHandler(sender);
+            if (handler != null)
+                handler.RefreshData();
         }
 
         /// <summary>

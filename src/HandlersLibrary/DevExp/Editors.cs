@@ -353,6 +353,8 @@ namespace HandlersLibrary.DevExp
                     return;
                 Object.GetLink(Code).Object = Control.EditValue as DMObject;
             };
+            // The candidates are read again when the list opens, so that it offers those added since.
+            Control.QueryPopUp += delegate { ObjectToControl(); };
         }
 
         protected override void InternalObjectToControl()

@@ -21,7 +21,8 @@ namespace Kernel.Data
         private readonly HashSet<Entity> allLoaded = new HashSet<Entity>();
         private DataSource dataSource;
         private UnitSystem unitSystem;
-        private long nextId;
+        private long nextId, lastId;
+        private const int IdBlock = 100;
 
         public DataManager()
         {
@@ -78,7 +79,7 @@ namespace Kernel.Data
             roots.Clear();
             allLoaded.Clear();
             Modifications.Clear();
-            nextId = 0;
+            nextId = lastId = 0;
             unitSystem = null;
         }
 
@@ -244,8 +245,13 @@ namespace Kernel.Data
 
         private long NewID()
         {
-            if (nextId == 0)
-                nextId = Math.Max(Connected ? dataSource.MaxID() + 1 : 1, 1000000);
+            // Connected, the IDs are taken from the database in blocks, so that no other program
+            // on it gives the same IDs to its new objects.
+            if (nextId == lastId)
+            {
+                nextId = Connected ? dataSource.TakeIDs(IdBlock) : 1000000;
+                lastId = Connected ? nextId + IdBlock : long.MaxValue;
+            }
             return nextId++;
         }
 

@@ -74,10 +74,14 @@ namespace Kernel.Data
                 return command.ExecuteScalar();
         }
 
-        internal long MaxID()
+        /// <summary>
+        /// Takes count object IDs that no program connected to the database has been given, and
+        /// returns the first of them.
+        /// </summary>
+        internal long TakeIDs(int count)
         {
-            object max = ExecuteScalar("SELECT MAX(ID) FROM dm_object");
-            return max == null || max is DBNull ? 0 : Convert.ToInt64(max);
+            ExecuteScalar("UPDATE dm_nextid SET NextID = LAST_INSERT_ID(NextID + @p)", count);
+            return Convert.ToInt64(ExecuteScalar("SELECT LAST_INSERT_ID()")) - count;
         }
 
         /// <summary>
