@@ -298,6 +298,28 @@ namespace WellNavigator.Tests
         }
 
         [Fact]
+        public void TheReturnedFluidIsChosenAmongTheContractPrices()
+        {
+            OnReport(null, (page, report) =>
+            {
+                Contract contract = (Contract)((Organization)report.DataManager.GetObjects("Organization").New()).Contracts.New();
+                report.AWD.Well.Contract = contract;
+                HoleMudProduct mud = (HoleMudProduct)((ProductGroup)report.DataManager.GetObjects("DM_ProductsGroups").First).Products.New(typeof(HoleMudProduct));
+                mud.Name = "KCl mud";
+                ProductPrice price = contract.AddProductPrice(mud, null);
+                Tab(page, "tc_MudReport", "Mud Management");
+                GridControl operations = Find<GridControl>(page, "rshp_MudReport_MudOperations");
+                operations.EmbeddedNavigator.DoClick(operations.EmbeddedNavigator.Buttons.CustomButtons[1]);
+                Idle();
+                LookUpEdit fluid = Find<LookUpEdit>(page, "rshp_MAFluidReturn_Mud");
+                fluid.EditValue = price;
+                Idle();
+                Assert.Same(mud, ((MAFluidReturn)report.MudOperations.Single()).ProductLink.Object);
+                Assert.Equal("KCl mud", fluid.Text);
+            });
+        }
+
+        [Fact]
         public void SolidsControlEquipmentHoursAreEnteredAsHoursAndMinutes()
         {
             OnReport(null, (page, report) =>

@@ -55,16 +55,8 @@ namespace WellNavigator.Adapters
             Edit.Properties.DataSource = null;
             bs.DataSource=ProductPriceSource.GetAvailablePrices(Object as IProductPackagePrice);
             Edit.Properties.DataSource = bs;
-            // A new binding is added on each load. InternalClearControl removes it, so these two
-            // calls must stay paired.
-            Edit.DataBindings.Add("EditValue", Object, (RelationShip as CustomDescription).Code); 
-            if (Edit.DataBindings.Count > 0)
-            {
-                // The value is pushed to the object on every change, not on validation.
-                Edit.DataBindings[0].DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
-                Edit.ErrorText = Object[Descriptor.Code];
-            }
-           
+            Edit.EditValue = Object.GetRelated(Descriptor.Code);
+            Edit.ErrorText = Object[Descriptor.Code];
         }
         private void EditValueChanging(object sender,ChangingEventArgs e)
         {
@@ -81,23 +73,11 @@ namespace WellNavigator.Adapters
     
         protected override void InternalClearControl()
         {
-            if (Edit.DataBindings.Count > 0)
-            {
-                Edit.DataBindings.Clear();
-            }
+            Edit.EditValue = null;
             if (Edit.Properties.DataSource != null)
             {
                 (Edit.Properties.DataSource as BindingSource).DataSource = null;
             }
-        }
-
-        public override void RefreshData()
-        {
-            (Edit.Properties.DataSource as BindingSource).DataSource = ProductPriceSource.GetAvailablePrices(Object as IProductPackagePrice);
-            if (Edit.DataBindings.Count > 0)
-                Edit.DataBindings[0].ReadValue();
-            if (Descriptor != null)
-                Edit.ErrorText = Object[Descriptor.Code];
         }
 
         private void CustomDisplayText(object sender, DevExpress.XtraEditors.Controls.CustomDisplayTextEventArgs e)
@@ -119,8 +99,7 @@ namespace WellNavigator.Adapters
         {
             if (e.FieldName == "PriceOnDate" && Object!=null)
             {
-                // RecordIndex indexes the available-price list set in InternalObjectToControl or
-                // RefreshData.
+                // RecordIndex indexes the available-price list set in InternalObjectToControl.
                 ProductPrice currentPrice = ((Edit.Properties.DataSource as BindingSource).DataSource as System.Collections.IList)[e.RecordIndex] as ProductPrice;
                 if (currentPrice != null)
                     e.Value = currentPrice.GetPriceOnDate(Object);
