@@ -289,6 +289,31 @@ namespace WellNavigator.Tests
         }
 
         [Fact]
+        public void AMudPropertyAppendedIsOneOfTheProgramAndShowsItsRangeBesideTheActualOne()
+        {
+            ActualInterval ai = NewInterval();
+            MudAttribute density = (MudAttribute)dm.GetObjects("MudAttribute").New();
+            density.SetValue("Name", "Density");
+            MudAttributeRange spec = (MudAttributeRange)((SpecificProgramData)ai.Childs("AI_ProgramData").New()).MudSpecs.New();
+            spec.MudAttributeLink.Object = density;
+            spec.LowerBound = 1.2;
+            spec.UpperBound = 1.25;
+            TestSupport.OnUIThread(() =>
+            {
+                navItem_well_ActualIntervals page = new navItem_well_ActualIntervals();
+                using (Form form = Show(page))
+                {
+                    GridControl grid = Find<GridControl>(page, "rshp_AI_MudProperties");
+                    grid.EmbeddedNavigator.DoClick(grid.EmbeddedNavigator.Buttons.Append);
+                    Edit(grid, "attr_MudAttributeRange_LowerBound", "1.22");
+                    Edit(grid, "attr_MudAttributeRange_UpperBound", "1.24");
+                    Assert.Equal(new[] { "Density", "1.22", "1.24", "1.20 - 1.25" }, new[] { "attr_MudAttribute_Name",
+                        "attr_MudAttributeRange_LowerBound", "attr_MudAttributeRange_UpperBound", "func_Program" }.Select(c => Cell(grid, c)));
+                }
+            });
+        }
+
+        [Fact]
         public void TheIntervalDialogOpensOnTheReportsInterval()
         {
             NewInterval();

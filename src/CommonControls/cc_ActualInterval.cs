@@ -459,10 +459,22 @@ namespace WellNavigator.CommonControls {
       new ProductPriceColumnAdapter(rshp_PU_Product);
       new ProductPriceColumnAdapter(rshp1_PU_Product);
       new ProductPriceColumnAdapter(rshp2_PU_Product);
+      rshp_AI_MudProperties.EmbeddedNavigator.ButtonClick += new NavigatorButtonClickEventHandler(MudProperties_ButtonClick);
       // The button state is refreshed on every idle cycle rather than through change events, so it
       // follows ProgramData being added or deleted by the action. The handler is removed in
       // Dispose.
       Application.Idle += new EventHandler(Application_Idle);
+    }
+
+    /// <summary>
+    /// The grid shows the mud property of a row but does not choose it, so a row appended is for
+    /// the next mud property of the program.
+    /// </summary>
+    private void MudProperties_ButtonClick(object sender, NavigatorButtonClickEventArgs e) {
+      if(e.Button != rshp_AI_MudProperties.EmbeddedNavigator.Buttons.Append || ActualInterval == null) return;
+      e.Handled = true;
+      MudAttributeRange row = ActualInterval.AddMudProperty();
+      if(row != null) FocusObjectInGrid(rshp_AI_MudProperties, row);
     }
 
     void Application_Idle(object sender, EventArgs e){

@@ -30,6 +30,7 @@ namespace DataModel
         public DMObjectList ReceivedMuds { get { return Childs("AI_ReceivedMuds"); } }
         public DMObjectList ReturneMuds { get { return Childs("AI_ReturnedMuds"); } }
         public DMObjectList AdditionalCosts { get { return Childs("AI_AdditionalCosts"); } }
+        public DMObjectList MudProperties { get { return Childs("AI_MudProperties"); } }
 
         /// <summary>
         /// The program figures entered for this interval; null until created.
@@ -136,13 +137,41 @@ namespace DataModel
         }
 
         /// <summary>
+        /// The programmed ranges of mud properties: of the program data, or else of the design.
+        /// </summary>
+        private IEnumerable<MudAttributeRange> ProgramMudSpecs
+        {
+            get
+            {
+                return ProgramData != null ? ProgramData.MudSpecs.OfType<MudAttributeRange>()
+                    : DesignData != null ? DesignData.MudSpecification.OfType<MudAttributeRange>() : Enumerable.Empty<MudAttributeRange>();
+            }
+        }
+
+        /// <summary>
         /// The programmed range of a mud property: from the program data, or else the design.
         /// </summary>
         public MudAttributeRange GetAttributeRange(long aMudAttributeID)
         {
-            IEnumerable<MudAttributeRange> specs = ProgramData != null ? ProgramData.MudSpecs.OfType<MudAttributeRange>()
-                : DesignData != null ? DesignData.MudSpecification.OfType<MudAttributeRange>() : Enumerable.Empty<MudAttributeRange>();
-            return specs.FirstOrDefault(r => r.MudAttributeLink.ObjectID == aMudAttributeID);
+            return ProgramMudSpecs.FirstOrDefault(r => r.MudAttributeLink.ObjectID == aMudAttributeID);
+        }
+
+        /// <summary>
+        /// Adds to the interval's mud properties a row for the first programmed mud property that
+        /// has none yet; null when every one has its row.
+        /// </summary>
+        public MudAttributeRange AddMudProperty()
+        {
+            MudAttribute attribute = ProgramMudSpecs.Select(r => r.MudAttribute)
+                .FirstOrDefault(a => a != null && !MudProperties.OfType<MudAttributeRange>().Any(p => p.MudAttribute == a));
+            if (attribute == null)
+                return null;
+            return (MudAttributeRange)DataManager.ExecuteActionAsGroup(delegate
+            {
+                MudAttributeRange row = (MudAttributeRange)MudProperties.New();
+                row.MudAttributeLink.Object = attribute;
+                return row;
+            }, null, string.Format("Mud property '{0}' added", attribute));
         }
 
         private IEnumerable<MudReport> ReportsOn(DateTime aDate)
