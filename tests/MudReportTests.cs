@@ -256,6 +256,8 @@ namespace WellNavigator.Tests
                 // 1.2 + 2 MPa / (0.00980665 MPa/m x 2000 m) = 1.30; ICP = 3 + 2.
                 Assert.Equal("1.30", Find<BaseEdit>(cp, "attrTe_Killsheet_KMW").EditValue);
                 Assert.Equal("5.00", Find<BaseEdit>(cp, "attrTe_Killsheet_ICP").EditValue);
+                // Readable in the default window: the editors keep their width and the page scrolls.
+                Assert.True(Find<BaseEdit>(cp, "attrTe_Killsheet_KMW").Width >= 60);
                 DevExpress.XtraCharts.ChartControl chart = Find<DevExpress.XtraCharts.ChartControl>(cp, "chartControl");
                 Assert.Equal(report.Killsheet.DPPRecords.Count, chart.Series["Standart"].Points.Count);
             });

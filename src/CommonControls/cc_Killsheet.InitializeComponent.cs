@@ -335,7 +335,6 @@ namespace WellNavigator.CommonControls
 			this.pc_Calculations.BorderStyle = BorderStyles.NoBorder;
 			this.pc_Calculations.Padding = new Padding(5);
 			this.pc_Calculations.Controls.Add(this.tlp_Calculations);
-			this.pc_Calculations.Dock = DockStyle.Top;
 			this.pc_Calculations.Name = "pc_Calculations";
 			this.pc_Calculations.TabIndex = 3;
 			// 
@@ -431,7 +430,7 @@ namespace WellNavigator.CommonControls
 			this.tlp_Calculations.Controls.Add(this.attrLc_Killsheet_KillWellStks, 6, 11);
 			this.tlp_Calculations.Controls.Add(this.attrTe_Killsheet_KillWellStks, 7, 11);
 			this.tlp_Calculations.Controls.Add(this.attrTe_Killsheet_KillWellTime, 8, 11);
-			this.tlp_Calculations.Dock = DockStyle.Top;
+			this.tlp_Calculations.Location = new Point(5, 5);
 			this.tlp_Calculations.Name = "tlp_Calculations";
 			this.tlp_Calculations.RowCount = 16;
 			this.tlp_Calculations.RowStyles.Add(new RowStyle());
