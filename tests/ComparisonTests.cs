@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DataModel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
@@ -134,6 +135,27 @@ namespace WellNavigator.Tests
             return e.Appearance.BackColor;
         }
 
+        /// <summary>
+        /// "By Intervals", then in the interval comparison the interval picker of each of the two
+        /// records in turn, handed to the pick.
+        /// </summary>
+        private static uc_IntervalsComparision PickIntervals(frm_WellComparision form, Action<LookUpEdit, int> pick)
+        {
+            Click(form, "barButtonItem4");
+            uc_IntervalsComparision uc = (uc_IntervalsComparision)Field<DevExpress.XtraTab.XtraTabControl>(form, "tabControl").TabPages[1].Controls[0];
+            VGridControl grid = Field<VGridControl>(uc, "vGridControl");
+            for (int i = 0; i < 2; i++)
+            {
+                grid.FocusedRecord = i;
+                grid.FocusedRow = Field<EditorRow>(uc, "HoleSize");
+                grid.ShowEditor();
+                pick((LookUpEdit)grid.ActiveEditor, i);
+                grid.PostEditor();
+                grid.CloseEditor();
+            }
+            return uc;
+        }
+
         [Fact]
         public void AddedWellsShowTheirFiguresWithTheSmallestAndLargestMarked()
         {
@@ -173,23 +195,28 @@ namespace WellNavigator.Tests
             {
                 AddWell(form, alpha);
                 AddWell(form, bravo);
-                Click(form, "barButtonItem4");
-                uc_IntervalsComparision uc = (uc_IntervalsComparision)Field<DevExpress.XtraTab.XtraTabControl>(form, "tabControl").TabPages[1].Controls[0];
+                uc_IntervalsComparision uc = PickIntervals(form, (edit, i) => edit.EditValue = (i == 0 ? alpha : bravo).AWD.Intervals[0]);
                 VGridControl grid = Field<VGridControl>(uc, "vGridControl");
-                for (int i = 0; i < 2; i++)
-                {
-                    grid.FocusedRecord = i;
-                    grid.FocusedRow = Field<EditorRow>(uc, "HoleSize");
-                    grid.ShowEditor();
-                    grid.ActiveEditor.EditValue = (i == 0 ? alpha : bravo).AWD.Intervals[0];
-                    grid.PostEditor();
-                    grid.CloseEditor();
-                }
                 IntervalsComparer comparer = Field<List<IntervalsComparer>>(form, "intervalList").Single();
                 Assert.Equal(new double?[] { 1000, 1500 }, comparer.Intervals.Select(d => d.Progress));
                 Assert.Equal(new object[] { 3750.0, 2.5 }, new[] { "TotalCost", "CostPerDepth" }.Select(f => grid.GetCellValue(Field<EditorRow>(uc, f), 1)));
                 Assert.True(WellComparer.IsMax(comparer.Intervals, 1, "TotalDuration"));
                 Assert.Equal(2, Field<DevExpress.XtraCharts.ChartControl>(uc, "chartCost").Series[0].Points.Count);
+            });
+        }
+
+        /// <summary>
+        /// Issue 18: the picker of each record lists that record's well's intervals.
+        /// </summary>
+        [Fact]
+        public void TheIntervalPickerListsTheIntervalsOfTheRecordsWell()
+        {
+            Compare(form =>
+            {
+                AddWell(form, alpha);
+                AddWell(form, bravo);
+                uc_IntervalsComparision uc = PickIntervals(form, (edit, i) => { edit.ShowPopup(); edit.ItemIndex = 0; edit.ClosePopup(); });
+                Assert.Equal(new[] { alpha.AWD.Intervals[0], bravo.AWD.Intervals[0] }, Field<IntervalsComparer>(uc, "comparer").Intervals.Select(d => d.Interval));
             });
         }
 

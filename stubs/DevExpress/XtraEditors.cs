@@ -490,8 +490,12 @@ namespace DevExpress.XtraEditors
         {
             if (IsPopupOpen || !Enabled || Properties.ReadOnly) return;
             var c = new CancelEventArgs();
+            // An in-place look-up shows the list its repository item (Tag) is given in QueryPopUp.
+            var source = InPlace ? Tag as RepositoryItemLookUpEditBase : null;
+            object list = source?.DataSource;
             Properties.RaiseQueryPopUp(this, c);
             if (c.Cancel) return;
+            if (source != null && source.DataSource != list) ((RepositoryItemLookUpEditBase)Properties).DataSource = source.DataSource;
             Control content = CreatePopupControl();
             if (content == null) return;
             closeMode = PopupCloseMode.Cancel;

@@ -148,7 +148,8 @@ namespace DevExpress.XtraTab
         IEnumerable<XtraTabPage> VisiblePages { get { return TabPages.Where(p => p.PageVisible); } }
         bool HeaderShown { get { return showTabHeader != DefaultBoolean.False; } }
         int HeaderHeight { get { return HeaderShown ? Font.Height + 10 : 0; } }
-        bool HasHeaderClose { get { return closeMode == ClosePageButtonShowMode.InTabControlHeader || closeMode == ClosePageButtonShowMode.InAllTabPagesAndTabControlHeader; } }
+        // The header's close box is there only while the selected page does not refuse it.
+        bool HasHeaderClose { get { return (closeMode == ClosePageButtonShowMode.InTabControlHeader || closeMode == ClosePageButtonShowMode.InAllTabPagesAndTabControlHeader) && selected?.ShowCloseButton != DefaultBoolean.False; } }
         Rectangle CloseRect { get { int h = HeaderHeight; return new Rectangle(Width - h, 2, h - 4, h - 4); } }
 
         public override Rectangle DisplayRectangle
