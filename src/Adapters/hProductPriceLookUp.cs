@@ -73,7 +73,7 @@ namespace WellNavigator.Adapters
     
         protected override void InternalClearControl()
         {
-            Edit.EditValue = null;
+            base.InternalClearControl();
             if (Edit.Properties.DataSource != null)
             {
                 (Edit.Properties.DataSource as BindingSource).DataSource = null;
