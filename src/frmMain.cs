@@ -21,8 +21,8 @@ namespace WellNavigator
         {
             this.wdp = wdp;
             Text = Application.ProductName;
-            Width = 1200;
-            Height = 800;
+            // The window takes the screen: a page's header row (the contract's look-ups) needs its width.
+            Size = Screen.PrimaryScreen.WorkingArea.Size;
             StartPosition = FormStartPosition.CenterScreen;
 
             Panel host = new Panel { Dock = DockStyle.Fill };
