@@ -730,8 +730,11 @@ namespace DataModel
         {
             // An optional pit left empty is the active system, so only the other pits are offered.
             if (relation.Entity_2.RealisationType == typeof(Pit))
-                return new ListLink(this, relation, () => relation.MandForEnt2 || PitComment.PitsOf(this) == null ? PitComment.PitsOf(this)
-                    : PitComment.PitsOf(this).Cast<Pit>().Where(p => !p.IsActiveSystem).ToList());
+                return new ListLink(this, relation, () =>
+                {
+                    IList pits = PitComment.PitsOf(this);
+                    return relation.MandForEnt2 || pits == null ? pits : pits.Cast<Pit>().Where(p => !p.IsActiveSystem).ToList();
+                });
             return base.CreateLink(relation);
         }
     }

@@ -173,13 +173,7 @@ namespace HandlersLibrary.DevExp
         /// </summary>
         private bool IsCalculated
         {
-            get
-            {
-                if (!Attribute.Calculated)
-                    return false;
-                System.Reflection.PropertyInfo property = Object.GetType().GetProperty(Attribute.Code);
-                return property == null || !property.CanWrite;
-            }
+            get { return DMPropertyDescriptor.GetProperties(Object.Descriptor)[Attribute.Code].IsReadOnly; }
         }
 
         protected override void InternalObjectToControl()
