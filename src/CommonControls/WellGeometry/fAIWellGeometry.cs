@@ -122,6 +122,8 @@ namespace WellNavigator.CommonControls.WellGeometry
                         //display well construction pipes (well construction schema)
                         foreach (PipesSection ps in wc.PipeSections)
                         {
+                            if (ps.Pipe == null)
+                                continue;
                             Pipe pipe = frm.wellConstruction.Add(SectionType.Pipe, ps.ODm, ps.Pipe.IDm, ps.GetDouble("Top", false).Value, ps.GetDouble("Bottom", false).Value);
                             if ((ps.Pipe != null) && (ps.Pipe.PipeType != null))
                                 pipe.Name = ps.Pipe.PipeType.Name;
