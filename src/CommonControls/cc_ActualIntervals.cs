@@ -58,7 +58,7 @@ namespace WellNavigator.CommonControls
 		{
 			// aObject.Index is read as a data source index and mapped to a row handle, so it must
 			// match the object's position in the grid's data source.
-			gridView_AWD_Intervals.SelectRow(gridView_AWD_Intervals.GetRowHandle(aObject.Index));
+			gridView_AWD_Intervals.FocusedRowHandle = gridView_AWD_Intervals.GetRowHandle(aObject.Index);
 		}
 
 		/// <summary>
