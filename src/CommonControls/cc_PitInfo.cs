@@ -90,6 +90,7 @@ namespace WellNavigator.CommonControls
                 }
                 else
                 {
+                    teFluidType.Properties.ReadOnly = false;
                     PitComment pmd = PitComment.Find(report.PitMudSpecs, (Object as Pit).Name);
                     if (pmd != null)
                         teFluidType.EditValue = pmd.Comment;
