@@ -222,25 +222,25 @@ namespace WellNavigator.CommonControls
             this.attr_VolumeAccounting_InitialVolume.Appearance.Options.UseTextOptions = true;
             this.attr_VolumeAccounting_InitialVolume.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.attr_VolumeAccounting_InitialVolume.Name = "attr_VolumeAccounting_InitialVolume";
-            this.attr_VolumeAccounting_InitialVolume.Properties.Caption = "Section (OD-ID)";
+            this.attr_VolumeAccounting_InitialVolume.Properties.Caption = "Initial Volume";
             this.attr_VolumeAccounting_InitialVolume.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_TotalAdded
             // 
             this.attr_VolumeAccounting_TotalAdded.Name = "attr_VolumeAccounting_TotalAdded";
-            this.attr_VolumeAccounting_TotalAdded.Properties.Caption = "Length";
+            this.attr_VolumeAccounting_TotalAdded.Properties.Caption = "Total Added";
             this.attr_VolumeAccounting_TotalAdded.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_TotalLoss
             // 
             this.attr_VolumeAccounting_TotalLoss.Name = "attr_VolumeAccounting_TotalLoss";
-            this.attr_VolumeAccounting_TotalLoss.Properties.Caption = "Velocity";
+            this.attr_VolumeAccounting_TotalLoss.Properties.Caption = "Total Loss";
             this.attr_VolumeAccounting_TotalLoss.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_FinalVolume
             // 
             this.attr_VolumeAccounting_FinalVolume.Name = "attr_VolumeAccounting_FinalVolume";
-            this.attr_VolumeAccounting_FinalVolume.Properties.Caption = "Critical Velocity";
+            this.attr_VolumeAccounting_FinalVolume.Properties.Caption = "Final Volume";
             this.attr_VolumeAccounting_FinalVolume.Properties.ReadOnly = true;
             // 
             // categoryRow2
@@ -264,64 +264,64 @@ namespace WellNavigator.CommonControls
             // attr_VolumeAccounting_MudRecieved
             // 
             this.attr_VolumeAccounting_MudRecieved.Name = "attr_VolumeAccounting_MudRecieved";
-            this.attr_VolumeAccounting_MudRecieved.Properties.Caption = "Critical Flow Rate";
+            this.attr_VolumeAccounting_MudRecieved.Properties.Caption = "Mud Received";
             this.attr_VolumeAccounting_MudRecieved.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_MudMixed
             // 
             this.attr_VolumeAccounting_MudMixed.Name = "attr_VolumeAccounting_MudMixed";
-            this.attr_VolumeAccounting_MudMixed.Properties.Caption = "Reinolds Number";
+            this.attr_VolumeAccounting_MudMixed.Properties.Caption = "Mud Mixed";
             this.attr_VolumeAccounting_MudMixed.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_WaterAddedMixing
             // 
             this.attr_VolumeAccounting_WaterAddedMixing.Height = 17;
             this.attr_VolumeAccounting_WaterAddedMixing.Name = "attr_VolumeAccounting_WaterAddedMixing";
-            this.attr_VolumeAccounting_WaterAddedMixing.Properties.Caption = "Re.Critical";
+            this.attr_VolumeAccounting_WaterAddedMixing.Properties.Caption = "Water Added (Mixing)";
             this.attr_VolumeAccounting_WaterAddedMixing.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_WaterAdded
             // 
             this.attr_VolumeAccounting_WaterAdded.Height = 17;
             this.attr_VolumeAccounting_WaterAdded.Name = "attr_VolumeAccounting_WaterAdded";
-            this.attr_VolumeAccounting_WaterAdded.Properties.Caption = "Re.Critical";
+            this.attr_VolumeAccounting_WaterAdded.Properties.Caption = "Water Added";
             this.attr_VolumeAccounting_WaterAdded.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_WaterAddedMixingDilution
             // 
             this.attr_VolumeAccounting_WaterAddedMixingDilution.Height = 17;
             this.attr_VolumeAccounting_WaterAddedMixingDilution.Name = "attr_VolumeAccounting_WaterAddedMixingDilution";
-            this.attr_VolumeAccounting_WaterAddedMixingDilution.Properties.Caption = "Re.Critical";
+            this.attr_VolumeAccounting_WaterAddedMixingDilution.Properties.Caption = "Water Added (Mixing/Dilution)";
             this.attr_VolumeAccounting_WaterAddedMixingDilution.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_OilAdded
             // 
             this.attr_VolumeAccounting_OilAdded.Name = "attr_VolumeAccounting_OilAdded";
-            this.attr_VolumeAccounting_OilAdded.Properties.Caption = "Eff.Viscosity";
+            this.attr_VolumeAccounting_OilAdded.Properties.Caption = "Oil Added";
             this.attr_VolumeAccounting_OilAdded.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_ChemicalsAddedMixing
             // 
             this.attr_VolumeAccounting_ChemicalsAddedMixing.Name = "attr_VolumeAccounting_ChemicalsAddedMixing";
-            this.attr_VolumeAccounting_ChemicalsAddedMixing.Properties.Caption = "Flow Type";
+            this.attr_VolumeAccounting_ChemicalsAddedMixing.Properties.Caption = "Chemicals Added (Mixing)";
             this.attr_VolumeAccounting_ChemicalsAddedMixing.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_ChemicalsAdded
             // 
             this.attr_VolumeAccounting_ChemicalsAdded.Name = "attr_VolumeAccounting_ChemicalsAdded";
-            this.attr_VolumeAccounting_ChemicalsAdded.Properties.Caption = "Flow Type";
+            this.attr_VolumeAccounting_ChemicalsAdded.Properties.Caption = "Chemicals Added";
             this.attr_VolumeAccounting_ChemicalsAdded.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_ChemicalsAddedTotal
             // 
             this.attr_VolumeAccounting_ChemicalsAddedTotal.Name = "attr_VolumeAccounting_ChemicalsAddedTotal";
-            this.attr_VolumeAccounting_ChemicalsAddedTotal.Properties.Caption = "Flow Type";
+            this.attr_VolumeAccounting_ChemicalsAddedTotal.Properties.Caption = "Chemicals Added Total";
             this.attr_VolumeAccounting_ChemicalsAddedTotal.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_Gain
             // 
             this.attr_VolumeAccounting_Gain.Name = "attr_VolumeAccounting_Gain";
-            this.attr_VolumeAccounting_Gain.Properties.Caption = "ECD";
+            this.attr_VolumeAccounting_Gain.Properties.Caption = "Gain";
             this.attr_VolumeAccounting_Gain.Properties.ReadOnly = true;
             // 
             // categoryRow3
@@ -347,65 +347,73 @@ namespace WellNavigator.CommonControls
             // attr_VolumeAccounting_MudReturned
             // 
             this.attr_VolumeAccounting_MudReturned.Name = "attr_VolumeAccounting_MudReturned";
-            this.attr_VolumeAccounting_MudReturned.Properties.Caption = "CCI";
+            this.attr_VolumeAccounting_MudReturned.Properties.Caption = "Mud Returned";
             this.attr_VolumeAccounting_MudReturned.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_OilInCuttings
             // 
             this.attr_VolumeAccounting_OilInCuttings.Name = "attr_VolumeAccounting_OilInCuttings";
-            this.attr_VolumeAccounting_OilInCuttings.Properties.Caption = "Pressure Loss";
+            this.attr_VolumeAccounting_OilInCuttings.Properties.Caption = "Oil In Cuttings";
             this.attr_VolumeAccounting_OilInCuttings.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_MudDumped
             // 
             this.attr_VolumeAccounting_MudDumped.Name = "attr_VolumeAccounting_MudDumped";
-            this.attr_VolumeAccounting_MudDumped.Properties.Caption = "CTR";
+            this.attr_VolumeAccounting_MudDumped.Properties.Caption = "Mud Dumped";
             this.attr_VolumeAccounting_MudDumped.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_ShakerLosses
             // 
             this.attr_VolumeAccounting_ShakerLosses.Name = "attr_VolumeAccounting_ShakerLosses";
-            this.attr_VolumeAccounting_ShakerLosses.Properties.Caption = "Cuttings Volume";
+            this.attr_VolumeAccounting_ShakerLosses.Properties.Caption = "Shaker Losses";
             this.attr_VolumeAccounting_ShakerLosses.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_Centrifuge
             // 
             this.attr_VolumeAccounting_Centrifuge.Name = "attr_VolumeAccounting_Centrifuge";
+            this.attr_VolumeAccounting_Centrifuge.Properties.Caption = "Centrifuge";
             this.attr_VolumeAccounting_Centrifuge.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_Spills
             // 
             this.attr_VolumeAccounting_Spills.Name = "attr_VolumeAccounting_Spills";
+            this.attr_VolumeAccounting_Spills.Properties.Caption = "Spills";
             this.attr_VolumeAccounting_Spills.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_PitCleaning
             // 
             this.attr_VolumeAccounting_PitCleaning.Name = "attr_VolumeAccounting_PitCleaning";
+            this.attr_VolumeAccounting_PitCleaning.Properties.Caption = "Pit Cleaning";
             this.attr_VolumeAccounting_PitCleaning.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_SCELosses
             // 
             this.attr_VolumeAccounting_SCELosses.Name = "attr_VolumeAccounting_SCELosses";
+            this.attr_VolumeAccounting_SCELosses.Properties.Caption = "SCE Losses";
             this.attr_VolumeAccounting_SCELosses.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_TripLosses
             // 
             this.attr_VolumeAccounting_TripLosses.Name = "attr_VolumeAccounting_TripLosses";
+            this.attr_VolumeAccounting_TripLosses.Properties.Caption = "Trip Losses";
             this.attr_VolumeAccounting_TripLosses.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_LossesInHole
             // 
             this.attr_VolumeAccounting_LossesInHole.Name = "attr_VolumeAccounting_LossesInHole";
+            this.attr_VolumeAccounting_LossesInHole.Properties.Caption = "Losses In Hole";
             this.attr_VolumeAccounting_LossesInHole.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_FormationLosses
             // 
             this.attr_VolumeAccounting_FormationLosses.Name = "attr_VolumeAccounting_FormationLosses";
+            this.attr_VolumeAccounting_FormationLosses.Properties.Caption = "Formation Losses";
             this.attr_VolumeAccounting_FormationLosses.Properties.ReadOnly = true;
             // 
             // attr_VolumeAccounting_OtherLosses
             // 
             this.attr_VolumeAccounting_OtherLosses.Name = "attr_VolumeAccounting_OtherLosses";
+            this.attr_VolumeAccounting_OtherLosses.Properties.Caption = "Other Losses";
             this.attr_VolumeAccounting_OtherLosses.Properties.ReadOnly = true;
             // 
             // panelControl1
