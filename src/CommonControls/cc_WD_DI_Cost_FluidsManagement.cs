@@ -255,7 +255,11 @@ namespace WellNavigator.CommonControls
             {
                 if (e.Column == RecivedFluidAmount_Product || e.Column == CreditFluidAmount_Product)
                 {
-                    e.DisplayText = ((sender as ColumnView).GetRow(e.RowHandle) as ProductPackageQuantityCost).Name;
+                    ProductPackageQuantityCost row = (sender as ColumnView).GetRow(e.RowHandle) as ProductPackageQuantityCost;
+                    if (row != null)
+                    {
+                        e.DisplayText = row.Name;
+                    }
                 }
             }
         }
