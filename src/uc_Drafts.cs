@@ -28,8 +28,8 @@ namespace WellNavigator {
         /// <param name="dmObject">DMObject can be both Well or DWD</param>
         public override void SetCustomFormObject(DMObject dmObject)
         {
-            // Anything other than a Well, including a DWD, leaves the grid without an object.
-            Object = (dmObject is Well) ? (dmObject as Well).DWD : null;
+            // A Well supplies its DWD, a DWD is used as it is, and anything else leaves the grid without an object.
+            Object = (dmObject is Well) ? (dmObject as Well).DWD : (dmObject as DWD);
             // With no DWD, listeners are still told of the focus change, which then reports a null
             // draft.
             if (DWD == null) {
