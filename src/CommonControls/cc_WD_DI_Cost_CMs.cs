@@ -253,6 +253,9 @@ namespace WellNavigator.CommonControls
 
         private void gridView_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
+            // Group rows and filter lists have no data row.
+            if ((sender as ColumnView).GetRow(e.RowHandle) == null)
+                return;
             if (sender == gridView_CostOption_ContingencyMaterials)
             {
                 if (e.Column == ContingencyMaterial_Product)

@@ -460,6 +460,9 @@ namespace WellNavigator.CommonControls
 
 		private void gridView_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
 		{
+			// Group rows and filter lists have no data row.
+			if ((sender as ColumnView).GetRow(e.RowHandle) == null)
+				return;
 			if (e.Column == PC_Product)
 				e.DisplayText = ((sender as ColumnView).GetRow(e.RowHandle) as ProductPackageQuantityCost).Name;
 			else if (e.Column == attr_ProductConcentration_Concentration)

@@ -87,10 +87,13 @@ namespace WellNavigator.CommonControls
 
         private void gridView_CustomColumnDisplayText(Object sender, CustomColumnDisplayTextEventArgs e)
         {
+            // Group rows and filter lists have no data row.
+            if ((sender as ColumnView).GetRow(e.RowHandle) == null)
+                return;
             if (e.Column == ProductPrice_Name)
             {
-                // The row must be a ProductPackageQuantityCost; any other row type, or no row,
-                // throws here instead of showing an empty name.
+                // The row must be a ProductPackageQuantityCost; any other row type throws here
+                // instead of showing an empty name.
                 e.DisplayText = ((sender as ColumnView).GetRow(e.RowHandle) as ProductPackageQuantityCost).Name;
                 return;
             }
