@@ -345,6 +345,11 @@ namespace WellNavigator.Tests
             run.GetLink("RigActivity_WellSection").Object = section;
             run.RunCasing.CasingString.SetValue("ODm", 244.5);
             run.RunCasing.CasingString.MDShoe = 1490;
+            // The last report's string has a section whose pipe is not chosen yet.
+            RigActivity bitRun = RigActivity.NewBitRun(dm, awd);
+            bitRun.StartDate = new DateTime(2024, 3, 1);
+            bitRun.BitRun.DrillString.PipesSections.New();
+            ((MudReport)awd.MudReports.Last).DataAtReportTime.HoleDepth = 1500;
             TestSupport.OnUIThread(() =>
             {
                 navItem_well_Sections page = new navItem_well_Sections();
@@ -356,6 +361,10 @@ namespace WellNavigator.Tests
                     grid.EmbeddedNavigator.DoClick(grid.EmbeddedNavigator.Buttons.Append);
                     Edit(grid, "attr_WellSection_Name", "Production");
                     Assert.Equal(new[] { "Intermediate", "Production" }, well.WellSections.OfType<WellSection>().Select(s => s.Name));
+                    string drawing = null;
+                    Answer(dialog => { drawing = dialog.GetType().Name; dialog.Close(); });
+                    Call(page, "sbDraw_Click");
+                    Assert.Equal("fAIWellGeometry", drawing);
                 }
             });
         }

@@ -293,6 +293,8 @@ namespace WellNavigator.Tests
                 Pit active = report.CirculationSystem.ActiveSytem, reserve = (Pit)report.CirculationSystem.Pits.Single();
                 Assert.Equal("Reserve", reserve.Name);
                 Assert.Equal(2, Find<Control>(mm, "flp_Tanks").Controls.Count);
+                // The active system's fluid type is read-only; that of the pit shown next is not.
+                Assert.False(Find<TextEdit>(mm, "teFluidType").Properties.ReadOnly);
 
                 GridControl operations = Find<GridControl>(mm, "rshp_MudReport_MudOperations");
                 operations.EmbeddedNavigator.DoClick(operations.EmbeddedNavigator.Buttons.CustomButtons[0]);
