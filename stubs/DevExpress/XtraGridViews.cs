@@ -775,13 +775,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsFirstRow { get { return focusedRowHandle == 0; } }
         public bool IsLastRow { get { return focusedRowHandle == rowCount - 1; } }
 
-        /// <summary>Without multiple selection the one selected row is the focused row.</summary>
-        public void SelectRow(int rowHandle)
-        {
-            if (!OptionsSelection.MultiSelect && IsValidRowHandle(rowHandle)) { FocusedRowHandle = rowHandle; return; }
-            CellGrid g = Grid;
-            if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) g.Rows[rowHandle].Selected = true;
-        }
         public void UnselectRow(int rowHandle)
         {
             CellGrid g = Grid;
