@@ -22,7 +22,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issues 10 and 11: the actual intervals, their program data and dialog, the well
+    /// The actual intervals, their program data and dialog, the well
     /// construction and summary pages, and the four invoices.
     /// </summary>
     public class ActualTests

@@ -19,7 +19,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issue 13: the comparison of wells, driven through its window as the main window opens it.
+    /// The comparison of wells, driven through its window as the main window opens it.
     /// </summary>
     public class ComparisonTests
     {
@@ -206,7 +206,7 @@ namespace WellNavigator.Tests
         }
 
         /// <summary>
-        /// Issue 18: the picker of each record lists that record's well's intervals.
+        /// The picker of each record lists that record's well's intervals.
         /// </summary>
         [Fact]
         public void TheIntervalPickerListsTheIntervalsOfTheRecordsWell()

@@ -10,7 +10,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issue 3: the database, saving and reading back, undo, and unit systems.
+    /// The database, saving and reading back, undo, and unit systems.
     /// </summary>
     public class DataTests
     {

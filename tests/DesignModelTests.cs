@@ -8,7 +8,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issues 8 and 9: the design construction, the volume estimate and the costs of a program.
+    /// The design construction, the volume estimate and the costs of a program.
     /// </summary>
     public class DesignModelTests
     {

@@ -18,7 +18,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issues 8 and 9: the drilling fluids program page of the design data, driven as a user
+    /// The drilling fluids program page of the design data, driven as a user
     /// would: sections, intervals, casing, notes, drawings and the cost tabs of an interval.
     /// </summary>
     public class DesignTests
@@ -302,7 +302,7 @@ namespace WellNavigator.Tests
 
         private static string F2(double value) { return value.ToString("F2"); }
 
-        #region Issue 8
+        #region The program, its intervals and casing
 
         [Fact]
         public void TheProgramsNameAndIntroductionAreEdited()
@@ -437,7 +437,7 @@ namespace WellNavigator.Tests
 
         #endregion
 
-        #region Issue 9
+        #region The cost tabs
 
         [Fact]
         public void TheCostTabsFollowTheFocusedCostOption()

@@ -6,7 +6,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issue 12: the computed members of the mud report model (hydraulics, kill sheet, solids,
+    /// The computed members of the mud report model (hydraulics, kill sheet, solids,
     /// pits, inventory, interval costs), built in memory and checked against hand calculations.
     /// </summary>
     public class MudReportModelTests

@@ -21,7 +21,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issue 12: the "Mud Reports" page of the actual-data part, used as a user would (the model's
+    /// The "Mud Reports" page of the actual-data part, used as a user would (the model's
     /// computations are checked in MudReportModelTests).
     /// </summary>
     public class MudReportTests

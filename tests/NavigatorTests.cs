@@ -11,7 +11,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issue 5: the program and report lists of the tree, the binding by name, the check before
+    /// The program and report lists of the tree, the binding by name, the check before
     /// saving and the layout settings.
     /// </summary>
     public class NavigatorTests

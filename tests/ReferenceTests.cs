@@ -10,7 +10,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issue 6: the reference dialogs, opened from the main window's menu and from the pages'
+    /// The reference dialogs, opened from the main window's menu and from the pages'
     /// "..." buttons.
     /// </summary>
     public class ReferenceTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issue 7: the rig page of both trees, the rig activities page and its activity panel.
+    /// The rig page of both trees, the rig activities page and its activity panel.
     /// </summary>
     public class RigTests
     {

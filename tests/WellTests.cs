@@ -8,7 +8,7 @@ using Xunit;
 namespace WellNavigator.Tests
 {
     /// <summary>
-    /// Issue 4: new, open, clone and delete a well from the main window's navigator.
+    /// New, open, clone and delete a well from the main window's navigator.
     /// </summary>
     public class WellTests
     {
