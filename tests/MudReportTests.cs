@@ -201,7 +201,7 @@ namespace WellNavigator.Tests
             OnReport(null, (page, report) =>
             {
                 Control cp = DataAtReportTime(page);
-                report.DrillingInterval.GetLink("AI_FluidBaseType").Object = report.DataManager.GetObject(2000);
+                report.DrillingInterval.GetLink("AI_FluidBaseType").Object = report.DataManager.GetObject(DMConstants.fbt_Water);
                 Idle();
                 XtraTabControl mp = Find<XtraTabControl>(cp, "tc_MP");
                 XtraTabPage water = mp.TabPages.Single(p => p.PageVisible && p.Text.Contains("Water"));
@@ -213,7 +213,7 @@ namespace WellNavigator.Tests
                 Assert.IsType<cc_WBWeighted>(analysis);
                 Assert.Same(report.DataAtReportTime.MudProperties.WBDetail.SA, analysis.Object);
 
-                report.DrillingInterval.GetLink("AI_FluidBaseType").Object = report.DataManager.GetObject(1000);
+                report.DrillingInterval.GetLink("AI_FluidBaseType").Object = report.DataManager.GetObject(DMConstants.fbt_Oil);
                 Idle();
                 Assert.Equal(new[] { "General", "Oil Base Details", "Additional Attributes" }, mp.TabPages.Where(p => p.PageVisible).Select(p => p.Text));
             });

@@ -205,12 +205,12 @@ namespace WellNavigator.CommonControls
       base.AfterReadObject ();
 
       // A detail page is visible only when the drilling interval and its FluidBase are both set
-      // and the ID matches. An ID of 1000 shows the oil-base page and 2000 shows the water-base
-      // page. Any other ID, or a missing link, hides both pages.
+      // and the ID matches: the oil base shows the oil-base page and the water base the
+      // water-base page. Any other ID, or a missing link, hides both pages.
       this.tp_OilBase.PageVisible = (MP.MudReport.DrillingInterval != null) &&
-        (MP.MudReport.DrillingInterval.FluidBase != null) && (MP.MudReport.DrillingInterval.FluidBase.ID == 1000L);
+        (MP.MudReport.DrillingInterval.FluidBase != null) && (MP.MudReport.DrillingInterval.FluidBase.ID == DMConstants.fbt_Oil);
       this.tp_WB.PageVisible = (MP.MudReport.DrillingInterval != null) &&
-        (MP.MudReport.DrillingInterval.FluidBase != null) && (MP.MudReport.DrillingInterval.FluidBase.ID == 2000L);
+        (MP.MudReport.DrillingInterval.FluidBase != null) && (MP.MudReport.DrillingInterval.FluidBase.ID == DMConstants.fbt_Water);
       // The && pairs bind tighter than the ||, so each clause tests its own page. If the selected
       // detail page has no child object yet, selection falls back to General. The child object is
       // only created in SelectedPageChanging, which does not fire for a page that is already
