@@ -251,15 +251,14 @@ namespace WellNavigator.CommonControls
         /// </summary>
         private void gridView_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
+            // Group rows and filter lists have no data row.
+            if ((sender as ColumnView).GetRow(e.RowHandle) == null)
+                return;
             if (sender == gridView_CostOption_ReceivedFluids || sender == gridView_CostOption_CreditFluids)
             {
                 if (e.Column == RecivedFluidAmount_Product || e.Column == CreditFluidAmount_Product)
                 {
-                    ProductPackageQuantityCost row = (sender as ColumnView).GetRow(e.RowHandle) as ProductPackageQuantityCost;
-                    if (row != null)
-                    {
-                        e.DisplayText = row.Name;
-                    }
+                    e.DisplayText = ((sender as ColumnView).GetRow(e.RowHandle) as ProductPackageQuantityCost).Name;
                 }
             }
         }

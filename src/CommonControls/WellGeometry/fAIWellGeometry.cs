@@ -125,7 +125,7 @@ namespace WellNavigator.CommonControls.WellGeometry
                             if (ps.Pipe == null)
                                 continue;
                             Pipe pipe = frm.wellConstruction.Add(SectionType.Pipe, ps.ODm, ps.Pipe.IDm, ps.GetDouble("Top", false).Value, ps.GetDouble("Bottom", false).Value);
-                            if ((ps.Pipe != null) && (ps.Pipe.PipeType != null))
+                            if (ps.Pipe.PipeType != null)
                                 pipe.Name = ps.Pipe.PipeType.Name;
                         }
                         //display well lithology
