@@ -285,6 +285,14 @@ namespace WellNavigator.Tests
 
                 Call(detail, "spSPDDelete_Click");
                 Assert.Null(ai.ProgramData);
+
+                // A page closed leaves the application's idle work.
+                Control delete = Find<Control>(detail, "spSPDDelete");
+                Call(detail, "Application_Idle");
+                detail.Dispose();
+                ai.Childs("AI_ProgramData").New();
+                Application.RaiseIdle(EventArgs.Empty);
+                Assert.False(delete.Enabled);
             });
         }
 
